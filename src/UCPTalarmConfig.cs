@@ -30,8 +30,8 @@ namespace VelneRia.DevicePlugIn
 
 
     /// <summary>
-    /// Alarm is a struct, so the four alarms are copied by value, but m_RFU is an array and ends up
-    /// shared with the source object.
+    /// Alarm is a struct, so the four alarms are copied by value, and m_RFU is cloned, so the copy
+    /// does not share it with the source object.
     /// </summary>
     public void CopyFrom(UCPTalarmConfig cp)
     {
@@ -41,7 +41,7 @@ namespace VelneRia.DevicePlugIn
       m_SilentAlm = cp.m_SilentAlm;
       m_PreAlarmOnTime = cp.m_PreAlarmOnTime;
       m_PreAlarmOffTime = cp.m_PreAlarmOffTime;
-      m_RFU = cp.m_RFU;
+      m_RFU = (byte[])cp.m_RFU.Clone();
     }
 
 

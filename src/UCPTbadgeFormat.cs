@@ -37,9 +37,9 @@ namespace VelneRia.DevicePlugIn
         m_save = true;
 
       UTF8Encoding converter = new UTF8Encoding();
-      // The whole buffer is decoded, so zero padding written by Save comes back as trailing NUL
-      // characters in Value.
-      m_value = converter.GetString(ba);
+      // The block's bytes are decoded (an import buffer may hold more), so zero padding written by
+      // Save comes back as trailing NUL characters in Value.
+      m_value = converter.GetString(ba, 0, m_cp_lenght);
       m_initialized = true;
     }
 

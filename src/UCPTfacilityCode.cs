@@ -38,8 +38,9 @@ namespace VelneRia.DevicePlugIn
         m_save = true;
 
       UTF8Encoding converter = new UTF8Encoding();
-      // The whole buffer is decoded, so trailing zero padding stays in Value as NUL characters.
-      m_value = converter.GetString(ba);
+      // The block's bytes are decoded (an import buffer may hold more), so trailing zero padding
+      // stays in Value as NUL characters.
+      m_value = converter.GetString(ba, 0, m_cp_lenght);
       m_initialized = true;
     }
 

@@ -35,8 +35,8 @@ namespace VelneRia.DevicePlugIn
     }
 
     /// <summary>
-    /// The reader structs are copied by value, while the address and reserved arrays end up shared
-    /// with the source object.
+    /// The reader structs are copied by value and the address and reserved arrays are cloned, so
+    /// the copy does not share them with the source object.
     /// </summary>
     public void CopyFrom(UCPTreaderConfig cp)
     {
@@ -48,9 +48,9 @@ namespace VelneRia.DevicePlugIn
     m_MarktraceDataLen = cp.m_MarktraceDataLen;
     m_MarktraceFilterMode = cp.m_MarktraceFilterMode;
     m_MarktraceFilterDuration = cp.m_MarktraceFilterDuration;
-    m_AperioAddr = cp.m_AperioAddr;
+    m_AperioAddr = (byte[])cp.m_AperioAddr.Clone();
     m_AperioDataFormat = cp.m_AperioDataFormat;
-    m_RFU = cp.m_RFU;
+    m_RFU = (byte[])cp.m_RFU.Clone();
     }
 
 
@@ -128,6 +128,14 @@ namespace VelneRia.DevicePlugIn
 
     // ---------------------------------------- Properties ----------------------------------------
     //
+    // Values of ReaderType.
+    public enum en_ReaderType
+    {
+      RT_MARKTRACE,
+      RT_APERIO,
+      RT_NUL = 0xFF
+    }
+
     public byte ReaderType
     {
       set 
@@ -146,6 +154,14 @@ namespace VelneRia.DevicePlugIn
 
     public struct MarktraceReader
     {
+      // Values of Model.
+      public enum en_Model
+      {
+        Series_60xx,
+        Series_61xx,
+        NUL = 0xFF
+      }
+
       public byte Model;
       public byte AntNr;
       public byte NumRead;

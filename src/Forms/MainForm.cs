@@ -125,6 +125,7 @@ namespace VelneRia.DevicePlugIn.Forms
         {
             m_StandAlone = true;
             InitClass(caption);
+            CreateHandle();         // LoadPlugin queues the loading through BeginInvoke, which needs the window handle
             LoadPlugin(lca_object, lca_system, lca_server);
         }
 
