@@ -208,12 +208,12 @@ namespace VelneRia.DevicePlugIn.Forms
                         if (cpVersion.Major * 1000 + cpVersion.Minor < Assembly.GetExecutingAssembly().GetName().Version.Major * 1000 + Assembly.GetExecutingAssembly().GetName().Version.Minor)
                         {
                             Result = XtraMessageBox.Show(PluginCulture.GetString("Msg.VersionWarning1", "La versione dell'applicazione presente nel dispositivo non implementa alcune funzionalità gestite da questa versione di PlugIn.\nSi desidera continuare ?"),
-                                                         PluginCulture.GetString("Msg.Warning", "Avverimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                                                         PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                         }
                         else if (cpVersion.Major * 1000 + cpVersion.Minor > Assembly.GetExecutingAssembly().GetName().Version.Major * 1000 + Assembly.GetExecutingAssembly().GetName().Version.Minor)
                         {
                             Result = XtraMessageBox.Show(PluginCulture.GetString("Msg.VersionWarning2", "La versione dell'applicazione presente nel dispositivo implementa delle funzionalità non gestite da questa versione di PlugIn.\nSi desidera continuare ?"),
-                                                         PluginCulture.GetString("Msg.Warning", "Avverimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                                                         PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                         }
 
                         if (Result != DialogResult.Yes)
@@ -298,7 +298,7 @@ namespace VelneRia.DevicePlugIn.Forms
                     if (warning)
                     {
                         XtraMessageBox.Show(PluginCulture.GetString("Msg.MgmtModeWarning", "Modalità OFF-LINE.\nLe modifiche verranno memorizzate unicamente nel DB LNS!"),
-                                            PluginCulture.GetString("Msg.Warning", "Avverimento"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                            PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }
