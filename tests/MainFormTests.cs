@@ -352,6 +352,41 @@ namespace VelneRia.DevicePlugIn.Tests
             }
         }
 
+        [Theory]
+        [InlineData("answers 1", "Aggiornamento del firmware completato.", "resets 1")]
+        [InlineData("answers 0", "Aggiornamento del firmware non riuscito.", "resets 0")]
+        public void FirmwareUpgrade_SendsTheChosenFileAndRebootsOnce_OrSaysItFailed(string answers, string message, string resets)
+        {
+            string image = Path.GetTempFileName();
+            byte[] firmware = Enumerable.Range(0, 300).Select(i => (byte)i).ToArray();
+            File.WriteAllBytes(image, firmware);
+            using (SampleNetwork net = Net("answers 1", answers))
+            using (UiDriver ui = new UiDriver())
+            {
+                MainForm form = Open(net, net.Device);
+                Form dialog = null;
+                // Start is pressed from the dialog's own loop, where its messages can be answered.
+                ui.OnForm = f =>
+                {
+                    dialog = f;
+                    Find<TextEdit>(f, "teFile").Text = image;
+                    f.BeginInvoke((Action)Find<SimpleButton>(f, "btnStart").PerformClick);
+                };
+                // A failed upgrade leaves the dialog open: it is closed after its message.
+                ui.Reply = text =>
+                {
+                    if (text.StartsWith("Aggiornamento del firmware non riuscito.")) dialog.BeginInvoke((Action)dialog.Close);
+                    return DialogResult.OK;
+                };
+                Click(form, "btnFwUpgrade");
+                Assert.StartsWith(message, ui.Messages[0].Split('|')[1]);
+                Assert.Contains(resets, net.Text);
+                Assert.Equal(answers == "answers 1", net.Text.Contains("file VelneRia.bin = " + Hex(firmware)));
+                Shut(form);
+            }
+            File.Delete(image);
+        }
+
         [Fact]
         public void Close_WithUnsavedChanges_AsksToSave_AndYesSaves()
         {
