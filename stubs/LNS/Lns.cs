@@ -55,8 +55,6 @@ namespace Echelon.LNS.Interop
             m_path = path;
         }
 
-        public string Name { get { return Path.GetFileNameWithoutExtension(m_path); } }
-
         public LcaSystem System { get; private set; }
 
         public void Open()
@@ -243,8 +241,6 @@ namespace Echelon.LNS.Interop
 
         public object Parent { get; private set; }
 
-        public int Count { get { return List.Count; } }
-
         // 1-based, as LNS collections are.
         public LcaLonMarkObject this[int index]
         {
@@ -286,14 +282,6 @@ namespace Echelon.LNS.Interop
     public class LcaConfigProperties : IEnumerable
     {
         internal readonly List<LcaConfigProperty> List = new List<LcaConfigProperty>();
-
-        public int Count { get { return List.Count; } }
-
-        // 1-based, as LNS collections are.
-        public LcaConfigProperty this[int index]
-        {
-            get { return List[index - 1]; }
-        }
 
         public IEnumerator GetEnumerator() { return List.GetEnumerator(); }
     }
