@@ -105,6 +105,7 @@ namespace VelneRia.DevicePlugIn.Forms
             this.dtpInstallDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpInstallDate.Location = new System.Drawing.Point(326, 69);
             this.dtpInstallDate.Name = "dtpInstallDate";
+            this.dtpInstallDate.ShowCheckBox = true;
             this.dtpInstallDate.Size = new System.Drawing.Size(180, 20);
             this.dtpInstallDate.TabIndex = 5;
             this.dtpInstallDate.ValueChanged += new System.EventHandler(this.Config_EditValueChanged);

@@ -23,7 +23,12 @@ namespace VelneRia.DevicePlugIn.Forms
             m_Init = true;
 
             teLocation.Text = m_Parent.cpLocation.Value;
-            dtpInstallDate.Value = m_Parent.cpInstallDate.Value;
+            // An install date that is not set (DateTime.MinValue) shows as an unchecked date.
+            dtpInstallDate.Checked = m_Parent.cpInstallDate.Value != DateTime.MinValue;
+            if (dtpInstallDate.Checked)
+            {
+                dtpInstallDate.Value = m_Parent.cpInstallDate.Value;
+            }
 
             seDateTimeMaxSendT.Value = m_Parent.cpDateTimeMaxSendT.Value;
             seStatusMaxSendT.Value = m_Parent.cpStatusMaxSendT.Value;
@@ -36,7 +41,7 @@ namespace VelneRia.DevicePlugIn.Forms
             if (!m_Init)
             {
                 m_Parent.cpLocation.Value = teLocation.Text;
-                m_Parent.cpInstallDate.Value = dtpInstallDate.Value;
+                m_Parent.cpInstallDate.Value = dtpInstallDate.Checked ? dtpInstallDate.Value : DateTime.MinValue;
             }
         }
 
