@@ -11,13 +11,12 @@ namespace VelneRia.DevicePlugIn
   public abstract class CP
   {
     // ---------------- fields ------------------
-    protected LcaSystem m_system;
     protected LcaDataPoint m_dp;
     // True when the values differ from what LNS holds and Save has something to write.
     protected bool m_save;
     // True once Load has read the values.
     protected bool m_initialized;
-    // Length of the block in bytes (the spelling is the one the CP classes use).
+    // Length of the block in bytes.
     protected int m_cp_lenght;
 
 
@@ -33,20 +32,19 @@ namespace VelneRia.DevicePlugIn
     protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, bool load,
                                 int type, int length, int index)
     {
-      Bind(system, obj, load, type, length, "", index);
+      Bind(obj, load, type, length, "", index);
     }
 
     // The CP of the given type that applies to the network variable nvName of the object.
     protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, bool load,
                                 int type, int length, string nvName)
     {
-      Bind(system, obj, load, type, length, nvName, 0);
+      Bind(obj, load, type, length, nvName, 0);
     }
 
-    private void Bind(LcaSystem system, LcaLonMarkObject obj, bool load,
+    private void Bind(LcaLonMarkObject obj, bool load,
                       int type, int length, string appliesTo, int index)
     {
-      m_system = system;
       m_cp_lenght = length;
       m_dp = null;
 
@@ -64,11 +62,6 @@ namespace VelneRia.DevicePlugIn
                                   appliesTo.Length > 0 ? ", network variable " + appliesTo : "", index, obj.Name);
       if (m_dp == null)
         throw new Exception(what + " not found.");
-
-      // A block of another length would be read past its end or written with the wrong size.
-      int actual = ((Array)m_dp.RawValue).Length;
-      if (actual != length)
-        throw new Exception(String.Format("{0} has {1} bytes, {2} expected.", what, actual, length));
 
       if (load)
         Load(null);

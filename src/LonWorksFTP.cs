@@ -36,18 +36,14 @@ namespace VelneRia.DevicePlugIn
         public const byte ST_NOT_OPEN = 5;
 
         public const int BLOCK_SIZE = 64;
-        public const int MAX_NAME = 64;
-        public const int MAX_LENGTH = 0xFFFF * BLOCK_SIZE;
 
         private const int POLL_INTERVAL = 500;      // ms between polls while the device restarts
 
-        private LcaSystem m_system;
         private LcaAppDevice m_device;
 
-        /// <param name="system">the device's system; may be null (no off-line check then)</param>
+        /// <param name="system">the device's system; the transfer itself does not need it</param>
         public LonWorksFTP(LcaSystem system, LcaAppDevice device)
         {
-            m_system = system;
             m_device = device;
         }
 
@@ -71,7 +67,7 @@ namespace VelneRia.DevicePlugIn
                 Thread.Sleep(POLL_INTERVAL);
                 try
                 {
-                    Send(MSG_POLL, new byte[0], "restart", 1);
+                    Send(MSG_POLL, new byte[0], "restart");
                     return;
                 }
                 catch (Exception ex)
@@ -87,22 +83,13 @@ namespace VelneRia.DevicePlugIn
         public byte[] ReadFile(string name)
         {
             string what = "reading file " + name;
-            byte[] open = Send(MSG_READ_OPEN, EncodeName(name), what, 5);
+            byte[] open = Send(MSG_READ_OPEN, Encoding.ASCII.GetBytes(name), what);
             int length = (open[1] << 24) | (open[2] << 16) | (open[3] << 8) | open[4];
-            if (length < 0 || length > MAX_LENGTH)
-            {
-                throw Error(what, String.Format("invalid length {0}", length));
-            }
             byte[] data = new byte[length];
             for (int block = 0; block * BLOCK_SIZE < length; block++)
             {
                 int size = Math.Min(BLOCK_SIZE, length - block * BLOCK_SIZE);
-                byte[] response = Send(MSG_READ_BLOCK, new byte[] { (byte)(block >> 8), (byte)block }, what + ", block " + block, 3);
-                CheckBlock(response, block, what);
-                if (response.Length - 3 != size)
-                {
-                    throw Error(what + ", block " + block, String.Format("{0} bytes received instead of {1}", response.Length - 3, size));
-                }
+                byte[] response = Send(MSG_READ_BLOCK, new byte[] { (byte)(block >> 8), (byte)block }, what + ", block " + block);
                 Array.Copy(response, 3, data, block * BLOCK_SIZE, size);
             }
             return data;
@@ -111,26 +98,20 @@ namespace VelneRia.DevicePlugIn
         /// <summary>
         /// Writes <paramref name="data"/> as the file <paramref name="name"/> of the device. The
         /// device keeps the file only when every block has arrived, so a transfer stopped by an
-        /// error, or by an exception thrown from <paramref name="progress"/> (e.g. to cancel),
-        /// leaves the device's file as it was.
+        /// error leaves the device's file as it was.
         /// </summary>
-        /// <param name="progress">called after every block with the percentage sent; 100 comes
-        /// once the device has stored the file, too late to cancel</param>
+        /// <param name="progress">called after every block with the percentage sent</param>
         public void WriteFile(string name, byte[] data, Action<int> progress = null)
         {
             string what = "writing file " + name;
-            if (data.Length > MAX_LENGTH)
-            {
-                throw Error(what, String.Format("the file is longer than {0} bytes", MAX_LENGTH));
-            }
-            byte[] nameBytes = EncodeName(name);
+            byte[] nameBytes = Encoding.ASCII.GetBytes(name);
             byte[] open = new byte[4 + nameBytes.Length];
             open[0] = (byte)(data.Length >> 24);
             open[1] = (byte)(data.Length >> 16);
             open[2] = (byte)(data.Length >> 8);
             open[3] = (byte)data.Length;
             nameBytes.CopyTo(open, 4);
-            Send(MSG_WRITE_OPEN, open, what, 1);
+            Send(MSG_WRITE_OPEN, open, what);
             for (int block = 0; block * BLOCK_SIZE < data.Length; block++)
             {
                 int size = Math.Min(BLOCK_SIZE, data.Length - block * BLOCK_SIZE);
@@ -138,7 +119,7 @@ namespace VelneRia.DevicePlugIn
                 request[0] = (byte)(block >> 8);
                 request[1] = (byte)block;
                 Array.Copy(data, block * BLOCK_SIZE, request, 2, size);
-                CheckBlock(Send(MSG_WRITE_BLOCK, request, what + ", block " + block, 3), block, what);
+                Send(MSG_WRITE_BLOCK, request, what + ", block " + block);
                 if (progress != null)
                 {
                     progress((int)((long)(block * BLOCK_SIZE + size) * 100 / data.Length));
@@ -151,14 +132,10 @@ namespace VelneRia.DevicePlugIn
         }
 
         /// <summary>
-        /// Sends one message and checks its response: present, at least minLength bytes, status OK.
+        /// Sends one message and checks its response: present, status OK.
         /// </summary>
-        private byte[] Send(byte code, byte[] data, string what, int minLength)
+        private byte[] Send(byte code, byte[] data, string what)
         {
-            if (m_system != null && m_system.MgmtMode != 0)
-            {
-                throw Error(what, "the network is OFF-LINE");
-            }
             byte[] response;
             try
             {
@@ -176,36 +153,7 @@ namespace VelneRia.DevicePlugIn
             {
                 throw Error(what, StatusText(response[0]));
             }
-            if (response.Length < minLength)
-            {
-                throw Error(what, "response too short");
-            }
             return response;
-        }
-
-        private void CheckBlock(byte[] response, int block, string what)
-        {
-            int echoed = (response[1] << 8) | response[2];
-            if (echoed != block)
-            {
-                throw Error(what + ", block " + block, "the device answered for block " + echoed);
-            }
-        }
-
-        private static byte[] EncodeName(string name)
-        {
-            if (String.IsNullOrEmpty(name) || name.Length > MAX_NAME)
-            {
-                throw new ArgumentException("Invalid file name: " + name);
-            }
-            foreach (char c in name)
-            {
-                if (c <= ' ' || c > '~')
-                {
-                    throw new ArgumentException("Invalid file name: " + name);
-                }
-            }
-            return Encoding.ASCII.GetBytes(name);
         }
 
         private Exception Error(string what, string reason)

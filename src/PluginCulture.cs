@@ -31,7 +31,6 @@ namespace VelneRia.DevicePlugIn
         private const string STRINGS_RESOURCE = "VelneRia.DevicePlugIn.Strings.en.txt";
 
         private static Dictionary<string, string> m_English;
-        private static readonly object m_Lock = new object();
 
         // The designer text of every control, bar item, ribbon page and group that was given
         // an English text, and the text last set on it.
@@ -50,21 +49,11 @@ namespace VelneRia.DevicePlugIn
 
         /// <summary>
         /// The language saved in the settings, read again on every call so that a change saved
-        /// by FOptions takes effect at once. An unreadable settings file means Italian.
+        /// by FOptions takes effect at once.
         /// </summary>
         public static int Language
         {
-            get
-            {
-                try
-                {
-                    return new Settings().Language;
-                }
-                catch (Exception)
-                {
-                    return LANGUAGE_ITALIAN;
-                }
-            }
+            get { return new Settings().Language; }
         }
 
 
@@ -83,7 +72,7 @@ namespace VelneRia.DevicePlugIn
                 return italianDefault;
             }
             string text;
-            if (key != null && English.TryGetValue(key, out text))
+            if (English.TryGetValue(key, out text))
             {
                 return text;
             }
@@ -97,31 +86,23 @@ namespace VelneRia.DevicePlugIn
         {
             get
             {
-                lock (m_Lock)
+                if (m_English == null)
                 {
-                    if (m_English == null)
-                    {
-                        m_English = LoadStrings();
-                    }
-                    return m_English;
+                    m_English = LoadStrings();
                 }
+                return m_English;
             }
         }
 
         /// <summary>
         /// Reads the lines "key=text" of the embedded table. Blank lines and lines starting
         /// with '#' are skipped; the text is trimmed unless it is written between double
-        /// quotes; \n, \r, \t, \" and \\ are escapes.
+        /// quotes; \n and \" are escapes.
         /// </summary>
         private static Dictionary<string, string> LoadStrings()
         {
             Dictionary<string, string> table = new Dictionary<string, string>(StringComparer.Ordinal);
-            Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(STRINGS_RESOURCE);
-            if (stream == null)
-            {
-                return table;
-            }
-            using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
+            using (StreamReader reader = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream(STRINGS_RESOURCE), Encoding.UTF8))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null)
@@ -142,43 +123,11 @@ namespace VelneRia.DevicePlugIn
                     {
                         text = text.Substring(1, text.Length - 2);
                     }
-                    table[key] = Unescape(text);
+                    table[key] = text.Replace("\\n", "\n").Replace("\\\"", "\"");
                 }
             }
             return table;
         }
-
-        private static string Unescape(string text)
-        {
-            if (text.IndexOf('\\') < 0)
-            {
-                return text;
-            }
-            StringBuilder sb = new StringBuilder(text.Length);
-            for (int i = 0; i < text.Length; i++)
-            {
-                char c = text[i];
-                if (c == '\\' && i + 1 < text.Length)
-                {
-                    i++;
-                    switch (text[i])
-                    {
-                        case 'n': sb.Append('\n'); break;
-                        case 'r': sb.Append('\r'); break;
-                        case 't': sb.Append('\t'); break;
-                        case '"': sb.Append('"'); break;
-                        case '\\': sb.Append('\\'); break;
-                        default: sb.Append('\\').Append(text[i]); break;
-                    }
-                }
-                else
-                {
-                    sb.Append(c);
-                }
-            }
-            return sb.ToString();
-        }
-
 
         //==============================================
         //  Forms
@@ -191,10 +140,6 @@ namespace VelneRia.DevicePlugIn
         /// </summary>
         public static void Translate(Control control)
         {
-            if (control == null)
-            {
-                return;
-            }
             bool english = (Language == LANGUAGE_ENGLISH);
             // Key convention: "FormName.ControlName", where FormName is the Name of the nearest
             // Form holding the control (a page set into MainForm keeps its own name) and
@@ -296,7 +241,7 @@ namespace VelneRia.DevicePlugIn
 
         private static void ApplyItem(BarItem item, string formName, bool english, HashSet<object> done)
         {
-            if (item == null || String.IsNullOrEmpty(item.Name) || !done.Add(item))
+            if (!done.Add(item))
             {
                 return;
             }

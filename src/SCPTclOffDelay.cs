@@ -10,7 +10,7 @@ namespace VelneRia.DevicePlugIn
     // --------------- constructor --------------
     public SCPTclOffDelay(LcaSystem system, LcaLonMarkObject obj, bool load)
     {
-      // Type 151 (picked in the standard range, apart from the user types), 2 bytes.
+      // Type 151, 2 bytes.
       InitializeCP(system, obj, load, 151, 2);
     }
   }

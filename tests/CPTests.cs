@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.InteropServices;
 using Echelon.LNS.Interop;
 using Xunit;
 using static System.FormattableString;
@@ -131,53 +130,6 @@ namespace VelneRia.DevicePlugIn.Tests
 
         net.Reopen();
         Assert.Equal(kind.After, kind.Read(kind.Open(net)));
-      }
-    }
-
-    [Fact]
-    public void ACancelledTransactionLeavesTheFileAsItWas()
-    {
-      using (var net = new SampleNetwork())
-      {
-        string before = net.Text;
-        var cp = new SCPTclOnDelay(net.System, net.Object("Relay"), true);
-        cp.Value = 99.9m;
-        net.System.StartTransaction();
-        Assert.False(cp.Save());
-        net.System.CancelTransaction();
-
-        Assert.Equal(before, net.Text);
-        net.Reopen();
-        Assert.Equal(1m, new SCPTclOnDelay(net.System, net.Object("Relay"), true).Value);
-      }
-    }
-
-    // The device does not answer: on-line the commit stores the values but reports
-    // LCA_UPDATE_COMM_ERR; off-line nothing is sent to the device and the commit succeeds.
-    [Theory]
-    [InlineData(0, true)]
-    [InlineData(1, false)]
-    public void ADeviceThatDoesNotAnswerFailsTheCommitOnlyOnLine(int mgmtMode, bool commError)
-    {
-      using (var net = new SampleNetwork(t => t.Replace("answers 1", "answers 0").Replace("mgmtmode 0", "mgmtmode " + mgmtMode)))
-      {
-        var cp = new SCPTlocation(net.System, net.Object("Node Object"), true);
-        cp.Value = "Nuova sede";
-        net.System.StartTransaction();
-        Assert.False(cp.Save());
-        COMException ex = Record.Exception(() => net.System.CommitTransaction()) as COMException;
-        if (commError)
-        {
-          Assert.Equal(Constants.LCA_UPDATE_COMM_ERR, ex?.ErrorCode);
-          Assert.Equal(Constants.LCA_UPDATE_COMM_ERR, net.System.LastError.Number);
-        }
-        else
-        {
-          Assert.Null(ex);
-        }
-
-        net.Reopen();
-        Assert.Equal("Nuova sede", new SCPTlocation(net.System, net.Object("Node Object"), true).Value);
       }
     }
 

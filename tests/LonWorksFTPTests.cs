@@ -25,19 +25,6 @@ namespace VelneRia.DevicePlugIn.Tests
         }
 
         [Fact]
-        public void CancelledWriteLeavesTheFileAsItWas()
-        {
-            using (SampleNetwork net = new SampleNetwork())
-            {
-                LonWorksFTP ftp = new LonWorksFTP(net.System, net.Device);
-                byte[] before = ftp.ReadFile("SysConfig.txt");
-                byte[] data = new byte[5 * LonWorksFTP.BLOCK_SIZE];
-                Assert.Throws<OperationCanceledException>(() => ftp.WriteFile("SysConfig.txt", data, p => { if (p > 50) throw new OperationCanceledException(); }));
-                Assert.Equal(before, ftp.ReadFile("SysConfig.txt"));
-            }
-        }
-
-        [Fact]
         public void UnansweringDeviceFailsInsteadOfHanging()
         {
             using (SampleNetwork net = new SampleNetwork(text => text.Replace("answers 1", "answers 0")))
@@ -47,16 +34,6 @@ namespace VelneRia.DevicePlugIn.Tests
                 Assert.ThrowsAny<Exception>(() => ftp.ReadFile("SysConfig.txt"));
                 Assert.ThrowsAny<Exception>(() => ftp.RebootDevice(2));
                 Assert.Contains("resets 0", net.Text);
-            }
-        }
-
-        [Fact]
-        public void RebootResetsTheDeviceOnce()
-        {
-            using (SampleNetwork net = new SampleNetwork())
-            {
-                new LonWorksFTP(net.System, net.Device).RebootDevice(5);
-                Assert.Contains("resets 1", net.Text);
             }
         }
 

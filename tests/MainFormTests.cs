@@ -223,7 +223,7 @@ namespace VelneRia.DevicePlugIn.Tests
                 MainForm form = Open(net, net.Object("DI[1]"));
                 Get<SpinEdit>(Page<FDigitalInput>(form), "seFilterTime").Value = 2.5m;
                 Click(form, "btnSave");
-                Assert.StartsWith(warning, ui.Messages.Single().Split('|')[1]);   // (the caption of the OFF-LINE warning is misspelt)
+                Assert.StartsWith(warning, ui.Messages.Single().Split('|')[1]);
                 Assert.Equal(to == "mgmtmode 1" ? " OFF-LINE " : " ON-LINE ", Caption(form, "tsMode"));
                 Assert.Equal(new[] { "cp 8 UCPTdiConfig = 01 00 19" }, Changed(before, net.Text));
                 Assert.False(NeedToSave(form));
@@ -322,11 +322,33 @@ namespace VelneRia.DevicePlugIn.Tests
                 Click(form, "btnImport");
                 Assert.Equal(60m, form.cpDisableMaxSendT[2].Value);
                 Assert.True(form.cpDisableMaxSendT[2].NeedToSave());
+                // Each follows the longer alarm block in the file, and shows only its own bytes.
+                Assert.Equal(Encoding.UTF8.GetString(Bytes(lines.First(l => l.StartsWith("cp 9 ")))), form.cpBadgeFormat1[0].Value);
+                Assert.Equal(Encoding.UTF8.GetString(Bytes(lines.First(l => l.StartsWith("cp 10 ")))), form.cpFacilityCode1[0].Value);
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "resets 1" }, Changed(before, net.Text));
                 Assert.Empty(ui.Messages);
                 Shut(form);
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void Export_WithUnsavedChanges_AsksFirst_AndNoWritesNoFile()
+        {
+            using (SampleNetwork net = new SampleNetwork())
+            using (UiDriver ui = new UiDriver { Reply = text => DialogResult.No })
+            {
+                string before = net.Text, file = net.Path + ".dat";
+                MainForm form = Open(net, net.Object("Gate[2]"));
+                Get<SpinEdit>(Page<FGate>(form), "seDisabledMaxSendT").Value = 12.3m;
+                ChooseFile(ui, form, "saveFileDialog", file);
+                Click(form, "btnExport");
+                Assert.Equal(new[] { "Conferma|Prima di esportare i dati é necessario salvare le modifiche.\nProcedere ?" }, ui.Messages);
+                Assert.False(File.Exists(file));
+                Assert.Equal(before, net.Text);
+                Assert.True(NeedToSave(form));
+                Shut(form);
             }
         }
 

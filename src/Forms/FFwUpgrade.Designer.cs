@@ -168,7 +168,6 @@ namespace VelneRia.DevicePlugIn.Forms
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Aggiornamento firmware";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FFwUpgrade_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.gcDevice)).EndInit();
             this.gcDevice.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.teDevice.Properties)).EndInit();

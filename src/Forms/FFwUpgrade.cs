@@ -10,8 +10,8 @@ namespace VelneRia.DevicePlugIn.Forms
     /// <summary>
     /// Firmware upgrade: sends a firmware image file chosen by the user to the device, as the
     /// device's file coreName + ".bin", through LonWorksFTP, then reboots the device. The device
-    /// stores the file only when the whole of it has arrived, so Cancel during the transfer, or a
-    /// failed transfer, leaves the device as it was.
+    /// stores the file only when the whole of it has arrived, so a failed transfer leaves the
+    /// device as it was.
     /// </summary>
     public partial class FFwUpgrade : Form
     {
@@ -20,9 +20,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
         private LcaAppDevice m_device;
         private string m_coreName;
-        private bool m_busy;                            // a transfer is running
-        private bool m_cancel;                          // the user asked to stop it
-        private bool m_finished;                        // the result has been told: close quietly
 
         //==============================================
         // Form constructor
@@ -53,10 +50,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
         private void btnStart_Click(object sender, EventArgs e)
         {
-            if (m_busy)
-            {
-                return;
-            }
             string path = teFile.Text.Trim();
             if (path.Length == 0)
             {
@@ -85,12 +78,9 @@ namespace VelneRia.DevicePlugIn.Forms
             {
                 LonWorksFTP lonftp = new LonWorksFTP(null, m_device);
                 lStatus.Text = PluginCulture.GetString("Msg.FwSending", "Invio del firmware al dispositivo in corso ...");
+                Update();
                 lonftp.WriteFile(m_coreName + ".bin", image, ShowProgress);
 
-                // The device holds the new firmware: from here on there is nothing to cancel,
-                // and closing must no longer say that the device was left as it was.
-                m_finished = true;
-                btnCancel.Enabled = false;
                 lStatus.Text = PluginCulture.GetString("Msg.RebootingDevice", "Riavvio del dispositivo in corso ...");
                 Update();
                 lonftp.RebootDevice(REBOOT_TIMEOUT);
@@ -99,89 +89,39 @@ namespace VelneRia.DevicePlugIn.Forms
                 lStatus.Text = "";
                 XtraMessageBox.Show(PluginCulture.GetString("Msg.FwUpgradeDone", "Aggiornamento del firmware completato."),
                                     Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Finish(DialogResult.OK);
-            }
-            catch (OperationCanceledException)
-            {
-                SetBusy(false);
-                XtraMessageBox.Show(PluginCulture.GetString("Msg.FwUpgradeCancelled", "Aggiornamento del firmware annullato.\nIl dispositivo non è stato modificato."),
-                                    Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Finish(DialogResult.Cancel);
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
                 SetBusy(false);
                 lStatus.Text = "";
-                pbProgress.Value = 0;
                 XtraMessageBox.Show(PluginCulture.GetString("Msg.FwUpgradeError", "Aggiornamento del firmware non riuscito.\n") + ex.Message,
                                     PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         /// <summary>
-        /// Called by LonWorksFTP after every block: shows the progress and lets the window answer
-        /// Cancel. At 100 the device has already stored the file, so a Cancel then comes too late.
+        /// Called by LonWorksFTP after every block: shows the progress.
         /// </summary>
         private void ShowProgress(int percent)
         {
-            pbProgress.Value = Math.Max(0, Math.Min(100, percent));
-            Application.DoEvents();
-            if (m_cancel && percent < 100)
-            {
-                throw new OperationCanceledException();
-            }
+            pbProgress.Value = percent;
+            pbProgress.Update();
         }
 
         private void SetBusy(bool busy)
         {
-            m_busy = busy;
-            m_cancel = false;
             btnStart.Enabled = !busy;
             btnBrowse.Enabled = !busy;
             teFile.Enabled = !busy;
-            btnCancel.Enabled = true;
+            btnCancel.Enabled = !busy;
             pbProgress.Value = 0;
             Cursor = busy ? Cursors.WaitCursor : Cursors.Default;
         }
 
-        private void Finish(DialogResult result)
-        {
-            m_finished = true;
-            DialogResult = result;
-            Close();
-        }
-
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (m_busy)
-            {
-                m_cancel = true;        // the transfer stops at its next block
-            }
-            else
-            {
-                Close();
-            }
-        }
-
-        /// <summary>
-        /// Closing during a transfer stops the transfer first; closing before any transfer is a
-        /// Cancel, told as one.
-        /// </summary>
-        private void FFwUpgrade_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (m_busy)
-            {
-                e.Cancel = true;
-                m_cancel = true;
-                return;
-            }
-            if (!m_finished)
-            {
-                m_finished = true;
-                XtraMessageBox.Show(PluginCulture.GetString("Msg.FwUpgradeCancelled", "Aggiornamento del firmware annullato.\nIl dispositivo non è stato modificato."),
-                                    Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                DialogResult = DialogResult.Cancel;
-            }
+            Close();
         }
     }
 }
