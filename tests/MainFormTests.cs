@@ -150,7 +150,6 @@ namespace VelneRia.DevicePlugIn.Tests
                     PopupMenu popup = Get<PopupMenu>(form, menu.Item2);
                     Assert.Equal(Enumerable.Range(0, menu.Item4).Select(i => i + " - " + net.Object(menu.Item3 + "[" + i + "]").Name),
                                  popup.ItemLinks.Select(l => l.Caption));
-                    popup.HidePopup();
                 }
 
                 Click(form, "btnConversionObj");

@@ -7,7 +7,7 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         // The application-wide look and feel, the one every DefaultLookAndFeel sets.
-        public static UserLookAndFeel Default { get; } = new UserLookAndFeel { SkinName = "DevExpress Style" };
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
 
         public string SkinName { get; set; }
         public bool UseWindowsXPTheme { get; set; }
@@ -15,7 +15,6 @@ namespace DevExpress.LookAndFeel
 
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { if (container != null) container.Add(this); }
 
         public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }

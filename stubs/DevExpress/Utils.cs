@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.Utils: a small replacement over Windows Forms, only the members this plug-in uses.
-// Appearance, text options and tool-tip controller settings only keep their values; a SuperToolTip
-// becomes a plain Windows Forms tool tip made of its items' text.
+// Appearance, text options and tool-tip controller settings only keep their values, the HTML setting of
+// the tool tips keeps nothing; a SuperToolTip becomes a plain Windows Forms tool tip made of its items' text.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,14 +11,13 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum ToolTipType { Default, Standard, SuperTip }
-    public enum ToolTipIconType { None, Information, Warning, Error, Question, Hand }
+    public enum WordWrap { Wrap }
+    public enum ToolTipType { SuperTip }
+    public enum ToolTipIconType { Information, Hand }
 
     public class AppearanceOptions
     {
         public bool UseFont { get; set; }
-        public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseTextOptions { get; set; }
     }
@@ -76,14 +75,11 @@ namespace DevExpress.Utils
 
     public class DefaultToolTipController : Component
     {
-        private readonly Dictionary<Control, DefaultBoolean> allowHtml = new Dictionary<Control, DefaultBoolean>();
-
-        public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer container) { if (container != null) container.Add(this); }
 
         public ToolTipController DefaultController { get; } = new ToolTipController();
 
-        public void SetAllowHtmlText(Control control, DefaultBoolean value) { allowHtml[control] = value; }
+        public void SetAllowHtmlText(Control control, DefaultBoolean value) { }
     }
 
     // One Windows Forms tool tip per UI thread shows the super tips of the editors.

@@ -17,9 +17,9 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarButtonStyle { Default, Check, DropDown }
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarButtonStyle { Default, Check }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarItemLinkAlignment { Default, Right }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -52,7 +52,7 @@ namespace DevExpress.XtraBars
         public RibbonItemStyles RibbonStyle { get; set; }
 
         internal RibbonControl Ribbon { get; set; }
-        internal bool Shown { get { return visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime; } }
+        internal bool Shown { get { return visibility == BarItemVisibility.Always; } }
         internal void AddLink(BarItemLink link) { links.Add(link); }
 
         // Raises ItemClick as a click on the first link that is shown (or the first link, or a link of
@@ -136,7 +136,7 @@ namespace DevExpress.XtraBars
         }
 
         public BarItem Item { get; private set; }
-        public bool BeginGroup { get; set; }
+        internal bool BeginGroup { get; private set; }
 
         // What this link shows: the item's caption unless one was set for the link.
         public string Caption
@@ -242,7 +242,6 @@ namespace DevExpress.XtraBars
 
         internal PopupMenu Popup { get; private set; }
 
-        public int Count { get { return links.Count; } }
         public BarItemLink this[int index] { get { return links[index]; } }
 
         public BarItemLink Add(BarItem item) { return Add(item, false); }
@@ -316,8 +315,11 @@ namespace DevExpress.XtraBars
     {
         private ContextMenuStrip menu;
 
-        public PopupMenu() { ItemLinks = new BarItemLinkCollection(() => { }, this); }
-        public PopupMenu(IContainer container) : this() { if (container != null) container.Add(this); }
+        public PopupMenu(IContainer container)
+        {
+            ItemLinks = new BarItemLinkCollection(() => { }, this);
+            if (container != null) container.Add(this);
+        }
 
         public BarItemLinkCollection ItemLinks { get; private set; }
         public string Name { get; set; }
@@ -332,7 +334,7 @@ namespace DevExpress.XtraBars
             menu.Show(screenPoint);
         }
 
-        public void HidePopup()
+        internal void HidePopup()
         {
             if (menu != null && menu.Visible) menu.Close();
         }
@@ -359,9 +361,9 @@ namespace DevExpress.XtraBars
 namespace DevExpress.XtraBars.Ribbon
 {
     [Flags]
-    public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
+    public enum RibbonItemStyles { Default = 0, Large = 1 }
+    public enum RibbonQuickAccessToolbarLocation { Hidden }
+    public enum ShowPageHeadersMode { ShowOnMultiplePages }
 
     public class RibbonQuickAccessToolbar
     {

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.Repository and .Controls: a small replacement over Windows Forms,
 // only the members this plug-in uses. An editor's Properties are its settings; the editor applies them
-// whenever one changes. Appearance, fonts, highlight style, editor buttons and masks only keep their values.
+// whenever one changes. Appearance, fonts, highlight style, masks, picture border and size mode, null input
+// and progress bar settings only keep their values; editor buttons keep nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,17 +11,16 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple }
-    public enum ButtonPredefines { Glyph, Combo }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum BorderStyles { NoBorder }
+    public enum ButtonPredefines { Combo }
+    public enum PictureSizeMode { Zoom }
+    public enum TextEditStyles { DisableTextEditor }
 
-    // The drop-down or spin buttons of an editor: the editor draws its own, these are only kept.
+    // The drop-down or spin buttons of an editor: the editor draws its own.
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Glyph) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : List<EditorButton> { }
@@ -32,15 +32,9 @@ namespace DevExpress.XtraEditors.Controls
         internal event Action Changed;
 
         public int Count { get { return items.Count; } }
-        public object this[int index]
-        {
-            get { return items[index]; }
-            set { items[index] = value; OnChanged(); }
-        }
-        public int Add(object item) { items.Add(item); OnChanged(); return items.Count - 1; }
+        public object this[int index] { get { return items[index]; } }
         public void AddRange(object[] newItems) { items.AddRange(newItems); OnChanged(); }
-        public void Clear() { items.Clear(); OnChanged(); }
-        public int IndexOf(object item) { return items.IndexOf(item); }
+        internal int IndexOf(object item) { return items.IndexOf(item); }
         public IEnumerator<object> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
         private void OnChanged() { if (Changed != null) Changed(); }
@@ -89,11 +83,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        private decimal minValue, maxValue, increment = 1m;
+        private decimal maxValue, increment = 1m;
         private bool isFloatValue = true;
 
-        // MinValue = MaxValue = 0 means no limits, as in the original.
-        public decimal MinValue { get { return minValue; } set { Set(ref minValue, value); } }
+        // MaxValue = 0 means no limits; otherwise the value is kept within 0 and MaxValue.
         public decimal MaxValue { get { return maxValue; } set { Set(ref maxValue, value); } }
         public decimal Increment { get { return increment; } set { Set(ref increment, value); } }
         public bool IsFloatValue { get { return isFloatValue; } set { Set(ref isFloatValue, value); } }
@@ -102,12 +95,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        private TextEditStyles textEditStyle;
-
         public RepositoryItemComboBox() { Items.Changed += OnChanged; }
 
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { Set(ref textEditStyle, value); } }
+        public TextEditStyles TextEditStyle { get; set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
     }
 
@@ -122,11 +113,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        private BorderStyles borderStyle;
-        private PictureSizeMode sizeMode;
-
-        public BorderStyles BorderStyle { get { return borderStyle; } set { Set(ref borderStyle, value); } }
-        public PictureSizeMode SizeMode { get { return sizeMode; } set { Set(ref sizeMode, value); } }
+        public BorderStyles BorderStyle { get; set; }
+        public PictureSizeMode SizeMode { get; set; }
     }
 
     // The editor of a progress bar in a status bar (BarEditItem); the range is 0 to 100.

@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.XtraEditors: a small replacement over Windows Forms, only the members this plug-in uses.
 // Each editor is a control hosting one Windows Forms control (TextBox, NumericUpDown, ComboBox, CheckBox,
 // PictureBox); it holds its value and raises EditValueChanged (and CheckedChanged / SelectedIndexChanged)
-// on every real change, made by the user or by code. Appearance, tool-tip icon and HTML settings only keep their values.
+// on every real change, made by the user or by code. A label sizes itself to its text (LabelControl).
+// Appearance, tool-tip icon and HTML settings only keep their values.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -13,7 +14,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum HighlightStyle { Default, Standard, Skinned }
+    public enum HighlightStyle { Skinned }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public abstract class BaseEdit : Control
@@ -110,7 +111,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // A number editor: Value is kept within MinValue..MaxValue (no limits when both are 0), a whole number
+    // A number editor: Value is kept within 0..MaxValue (no limits when MaxValue is 0), a whole number
     // unless IsFloatValue; it shows as many decimals as the Increment has (none when not IsFloatValue).
     public class SpinEdit : TextEdit
     {
@@ -154,7 +155,7 @@ namespace DevExpress.XtraEditors
             set { decimal d; if (decimal.TryParse(value, out d)) Value = d; }
         }
 
-        private bool Bounded { get { return Properties.MinValue != 0m || Properties.MaxValue != 0m; } }
+        private bool Bounded { get { return Properties.MaxValue != 0m; } }
 
         private decimal Normalize(decimal v)
         {
@@ -162,7 +163,7 @@ namespace DevExpress.XtraEditors
             if (Bounded)
             {
                 if (v > Properties.MaxValue) v = Properties.MaxValue;
-                if (v < Properties.MinValue) v = Properties.MinValue;
+                if (v < 0m) v = 0m;
             }
             return v;
         }
@@ -184,7 +185,7 @@ namespace DevExpress.XtraEditors
                 spin.Minimum = -Huge;
                 spin.Maximum = Huge;
                 spin.Value = value;
-                spin.Minimum = Bounded ? Properties.MinValue : -Huge;
+                spin.Minimum = Bounded ? 0m : -Huge;
                 spin.Maximum = Bounded ? Properties.MaxValue : Huge;
             }
             finally { Syncing = false; }
@@ -196,8 +197,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // A combo box: Properties.Items is its list, SelectedIndex its choice (-1: none); with
-    // TextEditStyle = DisableTextEditor it is a drop-down list, otherwise a free text may be typed.
+    // A drop-down list: Properties.Items is its list, SelectedIndex its choice (-1: none).
     public class ComboBoxEdit : TextEdit
     {
         private int index = -1;
@@ -205,13 +205,8 @@ namespace DevExpress.XtraEditors
 
         public ComboBoxEdit() : base(new ComboBox(), new RepositoryItemComboBox())
         {
+            Combo.DropDownStyle = ComboBoxStyle.DropDownList;
             Combo.SelectedIndexChanged += delegate { if (!Syncing) SelectedIndex = Combo.SelectedIndex; };
-            Combo.TextChanged += delegate
-            {
-                if (Syncing || Combo.DropDownStyle == ComboBoxStyle.DropDownList) return;
-                if (index >= 0 && Combo.Text == Convert.ToString(Properties.Items[index])) return;
-                Select(Properties.Items.IndexOf(Combo.Text), Combo.Text, false);
-            };
             Sync(true);
         }
 
@@ -227,15 +222,15 @@ namespace DevExpress.XtraEditors
             get { return index; }
             set
             {
-                if (value < 0 || value >= Properties.Items.Count) Select(-1, null, true);
-                else Select(value, Properties.Items[value], true);
+                if (value < 0 || value >= Properties.Items.Count) Select(-1, null);
+                else Select(value, Properties.Items[value]);
             }
         }
 
         public override object EditValue
         {
             get { return index >= 0 ? Properties.Items[index] : freeValue; }
-            set { Select(Properties.Items.IndexOf(value), value, true); }
+            set { Select(Properties.Items.IndexOf(value), value); }
         }
 
         public override string Text
@@ -244,13 +239,13 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        private void Select(int newIndex, object newValue, bool sync)
+        private void Select(int newIndex, object newValue)
         {
             object oldValue = EditValue;
             int oldIndex = index;
             index = newIndex;
             freeValue = newIndex >= 0 ? null : newValue;
-            if (sync) Sync(false);
+            Sync(false);
             if (oldIndex != index && SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
             if (!Equals(oldValue, EditValue))
             {
@@ -265,15 +260,12 @@ namespace DevExpress.XtraEditors
             try
             {
                 ComboBox combo = Combo;
-                ComboBoxStyle style = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-                if (combo.DropDownStyle != style) combo.DropDownStyle = style;
                 if (items)
                 {
                     combo.Items.Clear();
                     foreach (object item in Properties.Items) combo.Items.Add(item ?? "");
                 }
                 combo.SelectedIndex = index;
-                if (index < 0 && style == ComboBoxStyle.DropDown) combo.Text = Convert.ToString(freeValue) ?? "";
             }
             finally { Syncing = false; }
         }
@@ -351,10 +343,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // Shows its Image (also its EditValue).
+    // Shows its Image (also its EditValue), zoomed to its size.
     public class PictureEdit : BaseEdit
     {
-        public PictureEdit() : base(new PictureBox(), new RepositoryItemPictureEdit()) { OnPropertiesChanged(); }
+        public PictureEdit() : base(new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }, new RepositoryItemPictureEdit()) { }
 
         private PictureBox Picture { get { return (PictureBox)Inner; } }
 
@@ -376,24 +368,53 @@ namespace DevExpress.XtraEditors
             get { return Image; }
             set { Image = value as Image; }
         }
-
-        protected override void OnPropertiesChanged()
-        {
-            switch (Properties.SizeMode)
-            {
-                case PictureSizeMode.Stretch: Picture.SizeMode = PictureBoxSizeMode.StretchImage; break;
-                case PictureSizeMode.Zoom:
-                case PictureSizeMode.Squeeze: Picture.SizeMode = PictureBoxSizeMode.Zoom; break;
-                default: Picture.SizeMode = PictureBoxSizeMode.Normal; break;
-            }
-            Picture.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.FixedSingle;
-        }
     }
 
+    // A label that sizes itself to its text: on one line at Default and Horizontal; at Vertical it keeps
+    // its width and its height follows the wrapped text; at None it keeps the size it is given.
     public class LabelControl : Label
     {
+        private LabelAutoSizeMode m_autoSizeMode;
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return m_autoSizeMode; }
+            set { m_autoSizeMode = value; FitText(); }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            FitText();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            FitText();
+        }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (m_autoSizeMode == LabelAutoSizeMode.Vertical)
+            {
+                height = TextRenderer.MeasureText(Text, Font, new Size(width, 0), TextFormatFlags.WordBreak).Height;
+            }
+            else if (m_autoSizeMode != LabelAutoSizeMode.None)
+            {
+                Size size = TextRenderer.MeasureText(Text, Font);
+                width = size.Width;
+                height = size.Height;
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
+        private void FitText()
+        {
+            SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size);
+        }
     }
 
     // A group box whose Text is its caption.

@@ -15,7 +15,6 @@ namespace Echelon.LNS.Interop
         public const int LCA_UPDATE_COMM_ERR = 4026;
         public const int LCA_NO_RESPONSE = 4027;
         public const int LCA_NOT_FOUND = 4028;
-        public const int LCA_NO_TRANSACTION = 4029;
     }
 
     public class LcaError
@@ -79,19 +78,11 @@ namespace Echelon.LNS.Interop
 
         public void StartTransaction()
         {
-            if (m_pending != null)
-            {
-                throw Fail(Constants.LCA_NO_TRANSACTION, "A transaction is already open.");
-            }
             m_pending = new Dictionary<LcaDataPoint, byte[]>();
         }
 
         public void CommitTransaction()
         {
-            if (m_pending == null)
-            {
-                throw Fail(Constants.LCA_NO_TRANSACTION, "No transaction is open.");
-            }
             Dictionary<LcaDataPoint, byte[]> pending = m_pending;
             m_pending = null;
             bool unreached = false;
@@ -146,11 +137,9 @@ namespace Echelon.LNS.Interop
         }
     }
 
-    public class LcaAppDevices : IEnumerable
+    public class LcaAppDevices
     {
         internal readonly List<LcaAppDevice> List = new List<LcaAppDevice>();
-
-        public int Count { get { return List.Count; } }
 
         // By name, or by 1-based position as LNS collections are.
         public LcaAppDevice Item(object key)
@@ -166,8 +155,6 @@ namespace Echelon.LNS.Interop
             }
             return device;
         }
-
-        public IEnumerator GetEnumerator() { return List.GetEnumerator(); }
     }
 
     public class LcaAppDevice
@@ -230,7 +217,7 @@ namespace Echelon.LNS.Interop
         public LcaLonMarkObjects LonMarkObjects { get; private set; }
     }
 
-    public class LcaLonMarkObjects : IEnumerable
+    public class LcaLonMarkObjects
     {
         internal readonly List<LcaLonMarkObject> List = new List<LcaLonMarkObject>();
 
@@ -256,8 +243,6 @@ namespace Echelon.LNS.Interop
             }
             return obj;
         }
-
-        public IEnumerator GetEnumerator() { return List.GetEnumerator(); }
     }
 
     public class LcaLonMarkObject
@@ -272,7 +257,7 @@ namespace Echelon.LNS.Interop
 
         public int Index { get; internal set; }
 
-        public string ProgrammaticName { get; internal set; }
+        internal string ProgrammaticName;
 
         public string Name { get; internal set; }
 
@@ -293,7 +278,7 @@ namespace Echelon.LNS.Interop
         // The type index of the CP (standard or user type).
         public int TypeIndex { get; internal set; }
 
-        public string Name { get; internal set; }
+        internal string Name;
 
         // Programmatic name of the network variable the CP applies to; empty for the object.
         public string AppliesTo { get; internal set; } = "";

@@ -42,7 +42,7 @@ namespace Echelon.LNS.Interop
                 string line = raw.Trim();
                 if (line.Length == 0 || line.StartsWith("#"))
                 {
-                    if (device == null && system.AppDevices.Count == 0)
+                    if (device == null && system.AppDevices.List.Count == 0)
                     {
                         db.m_header.Add(raw);
                     }
