@@ -125,10 +125,6 @@ namespace VelneRia.DevicePlugIn
                     progress((int)((long)(block * BLOCK_SIZE + size) * 100 / data.Length));
                 }
             }
-            if (progress != null && data.Length == 0)
-            {
-                progress(100);
-            }
         }
 
         /// <summary>

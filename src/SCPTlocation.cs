@@ -77,8 +77,6 @@ namespace VelneRia.DevicePlugIn
 
       set
       {
-        if(value == null)
-          value = "";
         if(String.CompareOrdinal(this.m_value, value) != 0)
         {
           m_value = value;

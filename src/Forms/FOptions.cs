@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using VelneRia.DevicePlugIn.Properties;
 
@@ -51,7 +50,6 @@ namespace VelneRia.DevicePlugIn.Forms
         };
 
         private Settings m_Settings;
-        private List<string> m_Skins;
 
         //==============================================
         // Form constructor
@@ -64,31 +62,19 @@ namespace VelneRia.DevicePlugIn.Forms
         }
 
         /// <summary>
-        /// Shows the saved settings. A skin name that is not in the list (the settings file
-        /// edited by hand) is added to it, so that OK keeps it.
+        /// Shows the saved settings.
         /// </summary>
         private void InitControls()
         {
             m_Settings = new Settings();
 
-            m_Skins = new List<string>(SKINS);
-            string skin = m_Settings.Skin;
-            if (String.IsNullOrEmpty(skin))
-            {
-                skin = "Black";
-            }
-            if (!m_Skins.Contains(skin))
-            {
-                m_Skins.Add(skin);
-            }
-            cbSkin.Properties.Items.AddRange(m_Skins.ToArray());
-            cbSkin.SelectedIndex = m_Skins.IndexOf(skin);
+            cbSkin.Properties.Items.AddRange(SKINS);
+            cbSkin.SelectedIndex = Array.IndexOf(SKINS, m_Settings.Skin);
 
             cbLanguage.Properties.Items.AddRange(new object[] {
                 "Italiano",
                 "English"});
-            int language = m_Settings.Language;
-            cbLanguage.SelectedIndex = (language == PluginCulture.LANGUAGE_ENGLISH) ? PluginCulture.LANGUAGE_ENGLISH : PluginCulture.LANGUAGE_ITALIAN;
+            cbLanguage.SelectedIndex = m_Settings.Language;
 
             ceCheckVersion.Checked = m_Settings.CheckVersion;
         }
@@ -100,9 +86,9 @@ namespace VelneRia.DevicePlugIn.Forms
         {
             if (cbSkin.SelectedIndex >= 0)
             {
-                m_Settings.Skin = m_Skins[cbSkin.SelectedIndex];
+                m_Settings.Skin = SKINS[cbSkin.SelectedIndex];
             }
-            m_Settings.Language = (cbLanguage.SelectedIndex == PluginCulture.LANGUAGE_ENGLISH) ? PluginCulture.LANGUAGE_ENGLISH : PluginCulture.LANGUAGE_ITALIAN;
+            m_Settings.Language = cbLanguage.SelectedIndex;
             m_Settings.CheckVersion = ceCheckVersion.Checked;
             m_Settings.Save();
 
