@@ -68,6 +68,36 @@ namespace VelneRia.DevicePlugIn
     }
 
 
+    // -------------- helpers of Load and Save -----------------------
+    // The bytes Load works on: null reads them from LNS and clears the save flag; given bytes
+    // (an import) are new values to be saved.
+    protected byte[] LoadBytes(byte[] ba)
+    {
+      m_save = ba != null;
+      if (ba == null)
+      {
+        Array obj = (Array)(m_dp.RawValue);
+        ba = new byte[obj.Length];
+        obj.CopyTo(ba, 0);
+      }
+      return ba;
+    }
+
+    // Seconds kept as a big-endian 16-bit count of tenths at ba[i]: 0x01 0x2C gives 30.0.
+    protected static decimal GetTenths(byte[] ba, int i)
+    {
+      return Convert.ToDecimal((ba[i] << 8) | ba[i + 1]) / 10;
+    }
+
+    // Rounded to tenths; a value outside 0 to 6553.5 throws an OverflowException.
+    protected static void SetTenths(byte[] ba, int i, decimal seconds)
+    {
+      ushort tenths = Convert.ToUInt16(seconds * 10);
+      ba[i] = (byte)(tenths >> 8);
+      ba[i + 1] = (byte)(tenths & 0xFF);
+    }
+
+
     // -------------- write through LNS -----------------------
     /// <summary>
     /// Writes the bytes to the data point; inside a transaction the write waits for its commit.

@@ -25,15 +25,7 @@ namespace VelneRia.DevicePlugIn
     // -------------- public load command -----------------------
     public override void Load(byte[] ba)
     {
-      Array obj = (Array)(m_dp.RawValue);
-      if(ba == null)
-      {
-        ba = new byte[obj.Length];
-        obj.CopyTo(ba, 0);
-        m_save = false;
-      }
-      else
-        m_save = true;
+      ba = LoadBytes(ba);
 
       try
       {

@@ -1,4 +1,3 @@
-using System;
 using Echelon.LNS.Interop;
 
 namespace VelneRia.DevicePlugIn
@@ -24,15 +23,7 @@ namespace VelneRia.DevicePlugIn
     // -------------- public load command -----------------------
     public override void Load(byte[] ba)
     {
-      Array obj = (Array)(m_dp.RawValue);
-      if(ba == null)
-      {
-        ba = new byte[obj.Length];
-        obj.CopyTo(ba, 0);
-        m_save = false;
-      }
-      else
-        m_save = true;
+      ba = LoadBytes(ba);
 
       m_value = ba[0];
       m_initialized = true;

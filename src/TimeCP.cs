@@ -1,5 +1,3 @@
-using System;
-
 namespace VelneRia.DevicePlugIn
 {
   /// <summary>
@@ -15,18 +13,9 @@ namespace VelneRia.DevicePlugIn
     // -------------- public load command -----------------------
     public override void Load(byte[] ba)
     {
-      Array obj = (Array)(m_dp.RawValue);
-      if(ba == null)
-      {
-        ba = new byte[obj.Length];
-        obj.CopyTo(ba, 0);
-        m_save = false;
-      }
-      else
-        m_save = true;
+      ba = LoadBytes(ba);
 
-      // A big-endian 16-bit count of tenths: 0x01 0x2C gives 300 / 10 = 30.0.
-      m_value = Convert.ToDecimal((ba[0] << 8) | ba[1]) / 10;
+      m_value = GetTenths(ba, 0);
       m_initialized = true;
     }
 
@@ -37,11 +26,8 @@ namespace VelneRia.DevicePlugIn
       if(m_save == false)
         return false;
 
-      // Rounded to tenths; a value outside 0 to 6553.5 throws an OverflowException.
-      ushort tenths = Convert.ToUInt16(m_value * 10);
       byte[] ba = new byte[m_cp_lenght];
-      ba[0] = (byte)(tenths >> 8);
-      ba[1] = (byte)(tenths & 0xFF);
+      SetTenths(ba, 0, m_value);
 
       return WriteCP(ba);
     }

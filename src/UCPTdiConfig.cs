@@ -25,18 +25,10 @@ namespace VelneRia.DevicePlugIn
     // -------------- public load command -----------------------
     public override void Load(byte[] ba)
     {
-      Array obj = (Array)(m_dp.RawValue);
-      if(ba == null)
-      {
-        ba = new byte[obj.Length];
-        obj.CopyTo(ba, 0);
-        m_save = false;
-      }
-      else
-        m_save = true;
+      ba = LoadBytes(ba);
 
       m_Inverted = Convert.ToBoolean(ba[0]);
-      m_FilterTime = Convert.ToDecimal((ba[1] << 8) | ba[2]) / 10;
+      m_FilterTime = GetTenths(ba, 1);
       m_initialized = true;
     }
 
@@ -47,12 +39,9 @@ namespace VelneRia.DevicePlugIn
       if(m_save == false)
         return false;
 
-      // Rounded to tenths; a value outside 0 to 6553.5 throws an OverflowException.
-      ushort tenths = Convert.ToUInt16(m_FilterTime * 10);
       byte[] ba = new byte[m_cp_lenght];
       ba[0] = (byte)(m_Inverted ? 1 : 0);
-      ba[1] = (byte)(tenths >> 8);
-      ba[2] = (byte)(tenths & 0xFF);
+      SetTenths(ba, 1, m_FilterTime);
 
       return WriteCP(ba);
     }

@@ -25,12 +25,7 @@ namespace VelneRia.DevicePlugIn
     // -------------- public load command -----------------------
     public override void Load(byte[] ba)
     {
-      Array obj = (Array)(m_dp.RawValue);
-      if(ba == null)
-      {
-        ba = new byte[obj.Length];
-        obj.CopyTo(ba, 0);
-      }
+      ba = LoadBytes(ba);
       // The version is never written, so there is never anything to save.
       m_save = false;
 

@@ -45,25 +45,16 @@ namespace VelneRia.DevicePlugIn
     // -------------- public load command -----------------------
     public override void Load(byte[] ba)
     {
-      Array obj = (Array)(m_dp.RawValue);
-      if(ba == null)
-      {
-        ba = new byte[obj.Length];
-        obj.CopyTo(ba, 0);
-        m_save = false;
-      }
-      else
-        m_save = true;
+      ba = LoadBytes(ba);
 
       m_UseGateFb                       = (ba[0] & 0x01) != 0;
       m_IgnoreGateFbOnClearTransaction  = (ba[0] & 0x02) != 0;
       m_EnableTBS                       = (ba[0] & 0x04) != 0;
       m_RFUflags                        = (byte)(ba[0] & ~FLAGS_USED);
       m_ExternalEventFunction           = ba[1];
-      // Times are big-endian 16-bit counts of tenths: 0x00 0x14 gives 20 / 10 = 2.0.
-      m_ReaderFilter_1                  = Convert.ToDecimal((ba[2] << 8) | ba[3]) / 10;
-      m_ReaderFilter_2                  = Convert.ToDecimal((ba[4] << 8) | ba[5]) / 10;
-      m_BadgePinWaitTime                = Convert.ToDecimal((ba[6] << 8) | ba[7]) / 10;
+      m_ReaderFilter_1                  = GetTenths(ba, 2);
+      m_ReaderFilter_2                  = GetTenths(ba, 4);
+      m_BadgePinWaitTime                = GetTenths(ba, 6);
       m_CommTimeout                     = (ba[8] << 8) | ba[9];
       m_CommReader_1                    = (ba[10] & 0x01) != 0;
       m_CommReader_2                    = (ba[10] & 0x02) != 0;
@@ -80,22 +71,15 @@ namespace VelneRia.DevicePlugIn
       if(m_save == false)
         return false;
 
-      // Times are rounded to tenths; a value outside 0 to 6553.5 (65535 for the timeout) throws
-      // an OverflowException.
-      ushort filter1 = Convert.ToUInt16(m_ReaderFilter_1 * 10);
-      ushort filter2 = Convert.ToUInt16(m_ReaderFilter_2 * 10);
-      ushort badgePin = Convert.ToUInt16(m_BadgePinWaitTime * 10);
+      // A timeout outside 0 to 65535 throws an OverflowException.
       ushort timeout = Convert.ToUInt16(m_CommTimeout);
 
       byte[] ba = new byte[m_cp_lenght];
       ba[0]   = (byte)(m_RFUflags | (m_UseGateFb ? 0x01 : 0) | (m_IgnoreGateFbOnClearTransaction ? 0x02 : 0) | (m_EnableTBS ? 0x04 : 0));
       ba[1]   = m_ExternalEventFunction;
-      ba[2]   = (byte)(filter1 >> 8);
-      ba[3]   = (byte)(filter1 & 0xFF);
-      ba[4]   = (byte)(filter2 >> 8);
-      ba[5]   = (byte)(filter2 & 0xFF);
-      ba[6]   = (byte)(badgePin >> 8);
-      ba[7]   = (byte)(badgePin & 0xFF);
+      SetTenths(ba, 2, m_ReaderFilter_1);
+      SetTenths(ba, 4, m_ReaderFilter_2);
+      SetTenths(ba, 6, m_BadgePinWaitTime);
       ba[8]   = (byte)(timeout >> 8);
       ba[9]   = (byte)(timeout & 0xFF);
       ba[10]  = (byte)(m_RFUcommFlags | (m_CommReader_1 ? 0x01 : 0) | (m_CommReader_2 ? 0x02 : 0) | (m_CommSecLock ? 0x04 : 0));
