@@ -274,7 +274,7 @@ namespace DevExpress.XtraBars
         internal void RefreshViews() { foreach (BarItemLink link in links) link.Refresh(); }
     }
 
-    // A collection whose changes are reported to its owner.
+    // A collection whose additions are reported to its owner.
     public class NotifyingCollection<T> : Collection<T>
     {
         private readonly Action<T> added;
@@ -298,16 +298,6 @@ namespace DevExpress.XtraBars
             if (added != null) added(item);
             if (changed != null) changed();
         }
-
-        protected override void SetItem(int index, T item)
-        {
-            base.SetItem(index, item);
-            if (added != null) added(item);
-            if (changed != null) changed();
-        }
-
-        protected override void RemoveItem(int index) { base.RemoveItem(index); if (changed != null) changed(); }
-        protected override void ClearItems() { base.ClearItems(); if (changed != null) changed(); }
     }
 
     // ShowPopup shows its item links as a context menu at a point of the screen.
