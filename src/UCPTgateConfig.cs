@@ -10,7 +10,7 @@ namespace VelneRia.DevicePlugIn
   ///   2-3    ReaderFilter[0], tenths of a second, big-endian
   ///   4-5    ReaderFilter[1], tenths of a second, big-endian
   ///   6-7    BadgePinWaitTime, tenths of a second, big-endian
-  ///   8-9    CommControl.Timeout, seconds, big-endian
+  ///   8-9    CommControl.Timeout, tenths of a second, big-endian
   ///   10     CommControl flags: bit 0 Reader_1, bit 1 Reader_2, bit 2 SecLock
   /// The other bits of the two flag bytes are reserved and written back as read.
   /// </summary>
@@ -26,7 +26,7 @@ namespace VelneRia.DevicePlugIn
     private decimal m_ReaderFilter_1;
     private decimal m_ReaderFilter_2;
     private decimal m_BadgePinWaitTime;
-    private int m_CommTimeout;
+    private decimal m_CommTimeout;
     private bool m_CommReader_1;
     private bool m_CommReader_2;
     private bool m_CommSecLock;
@@ -55,7 +55,7 @@ namespace VelneRia.DevicePlugIn
       m_ReaderFilter_1                  = GetTenths(ba, 2);
       m_ReaderFilter_2                  = GetTenths(ba, 4);
       m_BadgePinWaitTime                = GetTenths(ba, 6);
-      m_CommTimeout                     = (ba[8] << 8) | ba[9];
+      m_CommTimeout                     = GetTenths(ba, 8);
       m_CommReader_1                    = (ba[10] & 0x01) != 0;
       m_CommReader_2                    = (ba[10] & 0x02) != 0;
       m_CommSecLock                     = (ba[10] & 0x04) != 0;
@@ -71,17 +71,13 @@ namespace VelneRia.DevicePlugIn
       if(m_save == false)
         return false;
 
-      // A timeout outside 0 to 65535 throws an OverflowException.
-      ushort timeout = Convert.ToUInt16(m_CommTimeout);
-
       byte[] ba = new byte[m_cp_lenght];
       ba[0]   = (byte)(m_RFUflags | (m_UseGateFb ? 0x01 : 0) | (m_IgnoreGateFbOnClearTransaction ? 0x02 : 0) | (m_EnableTBS ? 0x04 : 0));
       ba[1]   = m_ExternalEventFunction;
       SetTenths(ba, 2, m_ReaderFilter_1);
       SetTenths(ba, 4, m_ReaderFilter_2);
       SetTenths(ba, 6, m_BadgePinWaitTime);
-      ba[8]   = (byte)(timeout >> 8);
-      ba[9]   = (byte)(timeout & 0xFF);
+      SetTenths(ba, 8, m_CommTimeout);
       ba[10]  = (byte)(m_RFUcommFlags | (m_CommReader_1 ? 0x01 : 0) | (m_CommReader_2 ? 0x02 : 0) | (m_CommSecLock ? 0x04 : 0));
 
       return WriteCP(ba);
@@ -185,7 +181,7 @@ namespace VelneRia.DevicePlugIn
     }
 
     // CommControl.Timeout
-    public int CommTimeout
+    public decimal CommTimeout
     {
       get { return m_CommTimeout; }
       set

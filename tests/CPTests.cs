@@ -41,8 +41,8 @@ namespace VelneRia.DevicePlugIn.Tests
       ["UCPTgateConfig"] = K(n => new UCPTgateConfig(n.System, n.Object("Gate[3]"), true),
         (UCPTgateConfig c) => Invariant($"{c.UseGateFb} {c.IgnoreGateFbOnClearTransaction} {c.EnableTBS} {c.ExternalEventFunction} {c.ReaderFilter_1} {c.ReaderFilter_2} {c.BadgePinWaitTime} {c.CommTimeout} {c.CommReader_1} {c.CommReader_2} {c.CommSecLock}"),
         c => { c.UseGateFb = false; c.IgnoreGateFbOnClearTransaction = true; c.EnableTBS = false; c.ExternalEventFunction = 0xFF;
-               c.ReaderFilter_1 = 0.1m; c.ReaderFilter_2 = 300m; c.BadgePinWaitTime = 6553.5m; c.CommTimeout = 65535; c.CommReader_2 = false; c.CommSecLock = false; },
-        "True False True 3 2 2.5 10 120 True True False", "False True False 255 0.1 300 6553.5 65535 True False False"),
+               c.ReaderFilter_1 = 0.1m; c.ReaderFilter_2 = 300m; c.BadgePinWaitTime = 6553.5m; c.CommTimeout = 2.5m; c.CommReader_2 = false; c.CommSecLock = false; },
+        "True False True 3 2 2.5 10 12 True True False", "False True False 255 0.1 300 6553.5 2.5 True False False"),
       ["UCPTdiConfig"] = K(n => new UCPTdiConfig(n.System, n.Object("DI[1]"), true),
         (UCPTdiConfig c) => Invariant($"{c.Inverted} {c.FilterTime}"), c => { c.Inverted = false; c.FilterTime = 25.6m; }, "True 0.5", "False 25.6"),
       ["UCPTalarmConfig"] = K(n => new UCPTalarmConfig(n.System, n.Object("Gate[0]"), true),

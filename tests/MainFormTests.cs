@@ -179,6 +179,7 @@ namespace VelneRia.DevicePlugIn.Tests
                 string before = net.Text;
                 MainForm form = Open(net, net.Object("Gate[2]"));
                 Get<SpinEdit>(Page<FGate>(form), "seDisabledMaxSendT").Value = 12.3m;
+                Get<SpinEdit>(Page<FGate>(form), "seCommTimeout").Value = 2.5m;
                 Click(form, "btnRelayObj");
                 Get<CheckEdit>(Page<FRelay>(form), "ceInverted").Checked = true;
                 Click(form, "btnDIObj");
@@ -193,6 +194,7 @@ namespace VelneRia.DevicePlugIn.Tests
                 Assert.False(NeedToSave(form));
                 Assert.Equal(new[] {
                     "cp 17 SCPTlocation = " + Hex(Encoding.ASCII.GetBytes("Portineria").Concat(new byte[21]).ToArray()),
+                    "cp 3 UCPTgateConfig = 01 02 00 14 00 19 00 64 00 19 03",
                     "cp 49 SCPTmaxSendTime nvoDisabled[2] = 00 7B",
                     "cp 8 UCPTdiConfig = 01 00 19",
                     "cp 52 SCPTinvrtOut = 04" }, Changed(before, net.Text));
@@ -206,6 +208,7 @@ namespace VelneRia.DevicePlugIn.Tests
                 Click(form, "btnGateObj");
                 Click(form, "barButtonItem3");
                 Assert.Equal(12.3m, Get<SpinEdit>(Page<FGate>(form), "seDisabledMaxSendT").Value);
+                Assert.Equal(2.5m, Get<SpinEdit>(Page<FGate>(form), "seCommTimeout").Value);
                 Shut(form);
             }
         }
@@ -351,6 +354,25 @@ namespace VelneRia.DevicePlugIn.Tests
             }
         }
 
+        [Fact]
+        public void Export_ThatFailsPartway_ShowsTheError_AndLaterEditsAreStillSaved()
+        {
+            using (SampleNetwork net = Net("cp 7 UCPTreaderConfig", "cp 70 UCPTreaderConfig"))
+            using (UiDriver ui = new UiDriver())
+            {
+                string before = net.Text, file = net.Path + ".dat";
+                MainForm form = Open(net, net.Object("Gate[2]"));
+                ChooseFile(ui, form, "saveFileDialog", file);
+                Click(form, "btnExport");
+                Assert.StartsWith("Errore PlugIn|Si é verificato un errore durante l'esportazione dei dati.\nUCPTreaderConfig", ui.Messages.Single());
+                Get<SpinEdit>(Page<FGate>(form), "seDisabledMaxSendT").Value = 12.3m;
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "cp 49 SCPTmaxSendTime nvoDisabled[2] = 00 7B" }, Changed(before, net.Text));
+                Shut(form);
+                File.Delete(file);
+            }
+        }
+
         [Theory]
         [InlineData("XelneRia.DevicePlugIn0123456789", "Avvertimento|Formato del file non valido.", true)]
         [InlineData(PluginObject.ProgramID + "0123456789", "Errore PlugIn|Si é verificato un errore durante l'importazione dei dati.\nInvalid Data", false)]
@@ -462,6 +484,15 @@ namespace VelneRia.DevicePlugIn.Tests
                     Click(form, "btnInfo");
                     Assert.Equal("FAbout", other);
                     Assert.Empty(ui.Messages);
+
+                    // A device whose version could not be read
+                    using (SampleNetwork unread = Net("cp 1 UCPTfwVersion", "cp 99 UCPTfwVersion"))
+                    {
+                        MainForm noVersion = Open(unread, unread.Device);
+                        Click(noVersion, "btnOption");
+                        Assert.Equal(" Versione: ???  ", Caption(noVersion, "tsDeviceVersion"));
+                        Shut(noVersion);
+                    }
                 }
                 finally
                 {

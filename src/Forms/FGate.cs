@@ -44,8 +44,7 @@ namespace VelneRia.DevicePlugIn.Forms
             teFacilityCode2.Text = m_Parent.cpFacilityCode2[m_id].Value;
             teFacilityCode3.Text = m_Parent.cpFacilityCode3[m_id].Value;
 
-            // CommTimeout is an integer in the config, so the cast back to decimal never shows a
-            // fraction.
+            // CommTimeout is kept in tenths of a second, as the editor's 0.1 steps show.
             seCommTimeout.Value = (decimal)m_Parent.cpGateConfig[m_id].CommTimeout;
             ceCommReader1.Checked = m_Parent.cpGateConfig[m_id].CommReader_1;
             ceCommReader2.Checked = m_Parent.cpGateConfig[m_id].CommReader_2;
@@ -93,9 +92,8 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_Parent.cpGateConfig[m_id].ReaderFilter_2 = seFilterReader2.Value;
                 m_Parent.cpGateConfig[m_id].BadgePinWaitTime = seBadgePinTimeout.Value;
                 // Any edit rewrites every gate field from the controls, not just the one that
-                // changed. The spin editors step in 0.1 up to 6553.5, but Convert.ToInt32 rounds
-                // to the nearest even integer, so 2.5 is stored as 2 and 3.5 as 4.
-                m_Parent.cpGateConfig[m_id].CommTimeout = Convert.ToInt32(seCommTimeout.Value);
+                // changed. The spin editors step in 0.1 up to 6553.5.
+                m_Parent.cpGateConfig[m_id].CommTimeout = seCommTimeout.Value;
                 m_Parent.cpGateConfig[m_id].CommReader_1 = ceCommReader1.Checked;
                 m_Parent.cpGateConfig[m_id].CommReader_2 = ceCommReader2.Checked;
                 m_Parent.cpGateConfig[m_id].CommSecLock = ceCommSecLock.Checked;

@@ -277,6 +277,13 @@ namespace VelneRia.DevicePlugIn.Forms
             }
         }
 
+        // A read that failed while a page or a menu is filled is shown as loading shows it.
+        private void ShowReadConfigError(Exception ex)
+        {
+            XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                                PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
         //==============================================
         // Update LNS mode
         //==============================================
@@ -341,14 +348,16 @@ namespace VelneRia.DevicePlugIn.Forms
             // Progress runs in fixed bands: node 10, gates 20-41, conversions 50-71, DI then 80,
             // relay 90, reader 100. For example, gate 7 shows 20 + 7*3 = 41.
             int lp;
+            int previous = 0;
 
             try
             {
-                // Clearing is needed because every Load*CP call with force_init appends new CPs.
-                // Without it cpList would hold duplicates and be saved or exported twice.
+                // Every Load*CP call with force_init appends new CPs. The previous ones are taken
+                // out once the new set is whole, so cpList holds no duplicates to be saved or
+                // exported twice.
                 if (force_init)
                 {
-                    cpList.Clear();
+                    previous = cpList.Count;
                 }
 
                 LoadNodeObjCP(force_init);
@@ -389,12 +398,13 @@ namespace VelneRia.DevicePlugIn.Forms
                 tsProgress.EditValue = 100;
                 Update();
 
+                cpList.RemoveRange(0, previous);
             }
             catch (Exception ex)
             {
-                // If loading fails partway, the list is emptied so NeedToSave and Save never act
-                // on a half-built set. The exception is then passed on to the caller.
-                cpList.Clear();
+                // If loading fails partway, the previous CPs stay in the list beside the new ones,
+                // so every CP the fields hold is still saved. The exception is then passed on to
+                // the caller.
                 throw ex;
             }
         }
@@ -894,7 +904,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_setting.Reload();
                 defaultLookAndFeel.LookAndFeel.SkinName = m_setting.Skin;
                 PluginCulture.Translate(this);
-                tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + cpVersion.VersionString + "  ";
+                tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + (cpVersion == null ? "???" : cpVersion.VersionString) + "  ";
                 tsDeviceName.Caption = PluginCulture.GetString("MainForm.tsDeviceName", " Dispositivo: ") + m_device.Name + "  ";
 
                 // When the system configuration form is active, the window title is rebuilt
@@ -1026,7 +1036,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 r = e.Link.ScreenBounds;
                 pmDIObj.ShowPopup(new Point(r.Location.X, r.Location.Y + r.Size.Height));
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
         }
 
         private void btnDIObjSubItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1058,7 +1068,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 r = e.Link.ScreenBounds;
                 pmGateObj.ShowPopup(new Point(r.Location.X, r.Location.Y + r.Size.Height));
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
         }
 
         private void BtnGateObjSubItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1084,7 +1094,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 r = e.Link.ScreenBounds;
                 pmConversionObj.ShowPopup(new Point(r.Location.X, r.Location.Y + r.Size.Height));
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
         }
 
         private void BtnConversionObjSubItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1145,7 +1155,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_ActiveForm = m_FSysConfig;
                 HighlightMenuButton();
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
             finally
             {
                 Cursor = Cursors.Default;
@@ -1180,7 +1190,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_ActiveForm = m_FNodeObj;
                 HighlightMenuButton();
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
             finally
             {
                 Cursor = Cursors.Default;
@@ -1213,7 +1223,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_ActiveForm = m_FDigitalInput;
                 HighlightMenuButton();
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
             finally
             {
                 Cursor = Cursors.Default;
@@ -1246,7 +1256,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_ActiveForm = m_FRelay;
                 HighlightMenuButton();
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
             finally
             {
                 Cursor = Cursors.Default;
@@ -1279,7 +1289,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_ActiveForm = m_FGate;
                 HighlightMenuButton();
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
             finally
             {
                 Cursor = Cursors.Default;
@@ -1312,7 +1322,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_ActiveForm = m_FConversion;
                 HighlightMenuButton();
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
             finally
             {
                 Cursor = Cursors.Default;
@@ -1345,7 +1355,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_ActiveForm = m_FReader;
                 HighlightMenuButton();
             }
-            catch { }
+            catch (Exception ex) { ShowReadConfigError(ex); }
             finally
             {
                 Cursor = Cursors.Default;
@@ -1370,16 +1380,22 @@ namespace VelneRia.DevicePlugIn.Forms
                     return;
                 }
                 SaveConfig();
+                // A save that failed has already been reported, and its edits are kept.
+                if (NeedToSave())
+                {
+                    return;
+                }
             }
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
+                FileStream fs = null;
                 try
                 {
                     Cursor = Cursors.WaitCursor;
                     byte[] data;
 
-                    FileStream fs = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
+                    fs = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
                     UTF8Encoding encoding = new UTF8Encoding();
                     data = encoding.GetBytes(PluginObject.ProgramID);
                     // Only ProgramID.Length bytes are written. This matches the character count
@@ -1428,6 +1444,10 @@ namespace VelneRia.DevicePlugIn.Forms
                                     PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally {
+                    if (fs != null)
+                    {
+                        fs.Close();
+                    }
                     Cursor = Cursors.Default;
                     tsAction.Caption = "";
                     tsProgress.Visibility = BarItemVisibility.Never;
@@ -1443,6 +1463,7 @@ namespace VelneRia.DevicePlugIn.Forms
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                FileStream fs = null;
                 try
                 {
                     // The header buffer is sized from ProgramID.Length, which counts characters.
@@ -1451,7 +1472,7 @@ namespace VelneRia.DevicePlugIn.Forms
                     byte[] data = new byte[PluginObject.ProgramID.Length];
                     Cursor = Cursors.WaitCursor;
 
-                    FileStream fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
+                    fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
                     // A file shorter than the header leaves trailing zero bytes. The string
                     // comparison below then fails and the file is rejected.
                     fs.Read(data, 0, PluginObject.ProgramID.Length);
@@ -1530,6 +1551,10 @@ namespace VelneRia.DevicePlugIn.Forms
                 }
                 finally
                 {
+                    if (fs != null)
+                    {
+                        fs.Close();
+                    }
                     Cursor = Cursors.Default;
                     tsAction.Caption = "";
                     tsProgress.Visibility = BarItemVisibility.Never;
