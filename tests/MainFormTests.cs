@@ -355,7 +355,7 @@ namespace VelneRia.DevicePlugIn.Tests
         }
 
         [Fact]
-        public void Export_ThatFailsPartway_ShowsTheError_AndLaterEditsAreStillSaved()
+        public void ExportAndImport_OfADeviceWithoutOneCP_ShowTheError_AndLaterEditsAreStillSaved()
         {
             using (SampleNetwork net = Net("cp 7 UCPTreaderConfig", "cp 70 UCPTreaderConfig"))
             using (UiDriver ui = new UiDriver())
@@ -368,6 +368,10 @@ namespace VelneRia.DevicePlugIn.Tests
                 Get<SpinEdit>(Page<FGate>(form), "seDisabledMaxSendT").Value = 12.3m;
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "cp 49 SCPTmaxSendTime nvoDisabled[2] = 00 7B" }, Changed(before, net.Text));
+                File.WriteAllText(file, PluginObject.ProgramID);
+                ChooseFile(ui, form, "openFileDialog", file);
+                Click(form, "btnImport");
+                Assert.StartsWith("Errore PlugIn|Si é verificato un errore durante l'importazione dei dati.\nUCPTreaderConfig", ui.Messages.Last());
                 Shut(form);
                 File.Delete(file);
             }

@@ -1543,8 +1543,13 @@ namespace VelneRia.DevicePlugIn.Forms
                 catch (Exception ex)
                 {
                     // A failed import may have loaded part of the file into the CPs. Rebuilding
-                    // every CP from the LNS database throws that partial state away.
-                    InitializeAllCP(true);
+                    // every CP from the LNS database throws that partial state away. A rebuild
+                    // that fails as well is not passed on: the import's own error is shown.
+                    try
+                    {
+                        InitializeAllCP(true);
+                    }
+                    catch { }
                     Cursor = Cursors.Default;
                     XtraMessageBox.Show(PluginCulture.GetString("Msg.ImportError", "Si é verificato un errore durante l'importazione dei dati.\n") + ex.Message,
                                     PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
