@@ -272,12 +272,11 @@ namespace VelneRia.DevicePlugIn.Forms
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
-                                    PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ShowReadConfigError(ex);
             }
         }
 
-        // A read that failed while a page or a menu is filled is shown as loading shows it.
+        // Shows a read that failed while loading, or while a page or a menu is filled.
         private void ShowReadConfigError(Exception ex)
         {
             XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
@@ -1491,7 +1490,7 @@ namespace VelneRia.DevicePlugIn.Forms
                     tsProgress.EditValue = 0;
 
                     HideAllForms();
-                    // cpList is cleared and rebuilt in a fixed order so that the file's byte
+                    // cpList is rebuilt in a fixed order so that the file's byte
                     // sequence lines up with it. Forms are hidden first because they still refer
                     // to the CP objects being replaced.
                     InitializeAllCP(true);
