@@ -1,4 +1,3 @@
-using System;
 using Echelon.LNS.Interop;
 
 namespace VelneRia.DevicePlugIn

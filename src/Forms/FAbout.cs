@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace VelneRia.DevicePlugIn.Forms

@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraEditors;
 
 namespace VelneRia.DevicePlugIn.Forms
 {
@@ -45,7 +44,7 @@ namespace VelneRia.DevicePlugIn.Forms
             teFacilityCode3.Text = m_Parent.cpFacilityCode3[m_id].Value;
 
             // CommTimeout is kept in tenths of a second, as the editor's 0.1 steps show.
-            seCommTimeout.Value = (decimal)m_Parent.cpGateConfig[m_id].CommTimeout;
+            seCommTimeout.Value = m_Parent.cpGateConfig[m_id].CommTimeout;
             ceCommReader1.Checked = m_Parent.cpGateConfig[m_id].CommReader_1;
             ceCommReader2.Checked = m_Parent.cpGateConfig[m_id].CommReader_2;
             ceCommSecLock.Checked = m_Parent.cpGateConfig[m_id].CommSecLock;

@@ -197,7 +197,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 // Get version
                 try
                 {
-                    cpVersion = new UCPTfwVersion((LcaLonMarkObject)((LcaLonMarkObjects)m_device.Interface.LonMarkObjects).ItemByProgrammaticName("Node Object"));
+                    cpVersion = new UCPTfwVersion(m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Node Object"));
                     tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + cpVersion.VersionString + "  ";
                     DialogResult Result = DialogResult.Yes;
 
@@ -434,7 +434,7 @@ namespace VelneRia.DevicePlugIn.Forms
             // The Load*CP methods below share one pattern. A CP is created and appended to cpList
             // on first use or when forced, and otherwise only reloaded if it has not been
             // initialised. A CP is therefore added to cpList once per build.
-            LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName("Node Object");
+            LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Node Object");
 
             if (cpLocation == null || force_init)
             {
@@ -479,7 +479,7 @@ namespace VelneRia.DevicePlugIn.Forms
         public void LoadDICP(int id, bool force_init)
         {
 
-            LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName(String.Format("DI[{0}]", id));
+            LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", id));
 
             if (cpDIConfig[id] == null || force_init)
             {
@@ -512,7 +512,7 @@ namespace VelneRia.DevicePlugIn.Forms
         public void LoadRelayCP(bool force_init)
         {
 
-            LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName("Relay");
+            LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Relay");
 
             if (cpRLInvertOut == null || force_init)
             {
@@ -562,7 +562,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
         public void LoadReaderCP(bool force_init)
         {
-            LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName("Reader");
+            LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Reader");
 
             if (cpReaderConfig == null || force_init)
             {
@@ -599,7 +599,7 @@ namespace VelneRia.DevicePlugIn.Forms
         public void LoadGateCP(int id, bool force_init)
         {
 
-            LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)m_device.Interface.LonMarkObjects).ItemByProgrammaticName(String.Format("Gate[{0}]", id));
+            LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("Gate[{0}]", id));
 
             if (cpGateConfig[id] == null || force_init)
             {
@@ -706,7 +706,7 @@ namespace VelneRia.DevicePlugIn.Forms
         /// </summary>
         public void LoadConversionCP(int id, bool force_init)
         {
-            LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName(String.Format("Conversion[{0}]", id));
+            LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("Conversion[{0}]", id));
 
             if (cpSwitch2IdM[id] == null || force_init)
             {
@@ -1022,13 +1022,13 @@ namespace VelneRia.DevicePlugIn.Forms
             try
             {
                 HighlightMenuButton();
-                LcaLonMarkObjects objs = (LcaLonMarkObjects)m_device.Interface.LonMarkObjects;
+                LcaLonMarkObjects objs = m_device.Interface.LonMarkObjects;
                 for (int i = 0; i < NUM_DI; i++)
                 {
                     // Popup captions are taken from the interface's object collection by position,
                     // with i + 19 for DI. These offsets do not match the index ranges used in
                     // AsyncHandlerLoadPlugin.
-                    pmDIObj.ItemLinks[i].Caption = String.Format("{0} - {1}", i, ((LcaLonMarkObject)objs[i + 19]).Name);
+                    pmDIObj.ItemLinks[i].Caption = String.Format("{0} - {1}", i, objs[i + 19].Name);
                 }
 
                 Rectangle r;
@@ -1056,11 +1056,11 @@ namespace VelneRia.DevicePlugIn.Forms
             {
                 UpdateMgmtMode(false);
                 HighlightMenuButton();
-                LcaLonMarkObjects objs = (LcaLonMarkObjects)(m_device.Interface.LonMarkObjects);
+                LcaLonMarkObjects objs = m_device.Interface.LonMarkObjects;
                 for (int i = 0; i < NUM_GATE_OBJ; i++)
                 {
                     // Gate captions read objects at position i + 2.
-                    pmGateObj.ItemLinks[i].Caption = String.Format("{0} - {1}", i, ((LcaLonMarkObject)objs[i + 2]).Name);
+                    pmGateObj.ItemLinks[i].Caption = String.Format("{0} - {1}", i, objs[i + 2].Name);
                 }
 
                 Rectangle r;
@@ -1081,12 +1081,12 @@ namespace VelneRia.DevicePlugIn.Forms
             {
                 UpdateMgmtMode(false);
                 HighlightMenuButton();
-                LcaLonMarkObjects objs = (LcaLonMarkObjects)(m_device.Interface.LonMarkObjects);
+                LcaLonMarkObjects objs = m_device.Interface.LonMarkObjects;
                 // This loop is bounded by NUM_GATE_OBJ, which equals NUM_CONVERSION_OBJ (8 each).
                 // Captions are read at position i + 11.
                 for (int i = 0; i < NUM_GATE_OBJ; i++)
                 {
-                    pmConversionObj.ItemLinks[i].Caption = String.Format("{0} - {1}", i, ((LcaLonMarkObject)objs[i + 11]).Name);
+                    pmConversionObj.ItemLinks[i].Caption = String.Format("{0} - {1}", i, objs[i + 11].Name);
                 }
 
                 Rectangle r;
@@ -1184,7 +1184,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_FNodeObj.InitControls();
                 this.m_FNodeObj.Show();
 
-                LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName("Node Object");
+                LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Node Object");
                 this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
                 m_ActiveForm = m_FNodeObj;
                 HighlightMenuButton();
@@ -1217,7 +1217,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_FDigitalInput.InitControls(id);
 
                 m_FDigitalInput.Show();
-                LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName(String.Format("DI[{0}]", id));
+                LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", id));
                 this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
                 m_ActiveForm = m_FDigitalInput;
                 HighlightMenuButton();
@@ -1250,7 +1250,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_FRelay.InitControls();
 
                 m_FRelay.Show();
-                LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)(m_device.Interface.LonMarkObjects)).ItemByProgrammaticName("Relay");
+                LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Relay");
                 this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
                 m_ActiveForm = m_FRelay;
                 HighlightMenuButton();
@@ -1283,7 +1283,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_FGate.InitControls(id);
 
                 m_FGate.Show();
-                LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)m_device.Interface.LonMarkObjects).ItemByProgrammaticName(String.Format("Gate[{0}]", id));
+                LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("Gate[{0}]", id));
                 this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
                 m_ActiveForm = m_FGate;
                 HighlightMenuButton();
@@ -1316,7 +1316,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_FConversion.InitControls(id);
 
                 m_FConversion.Show();
-                LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)m_device.Interface.LonMarkObjects).ItemByProgrammaticName(String.Format("Conversion[{0}]", id));
+                LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("Conversion[{0}]", id));
                 this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
                 m_ActiveForm = m_FConversion;
                 HighlightMenuButton();
@@ -1349,7 +1349,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 m_FReader.InitControls();
 
                 m_FReader.Show();
-                LcaLonMarkObject obj = (LcaLonMarkObject)((LcaLonMarkObjects)m_device.Interface.LonMarkObjects).ItemByProgrammaticName("Reader");
+                LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Reader");
                 this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
                 m_ActiveForm = m_FReader;
                 HighlightMenuButton();
