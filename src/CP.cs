@@ -145,7 +145,7 @@ namespace VelneRia.DevicePlugIn
     /// The block's bytes as LNS holds them, exactly CPLength of them: what an export writes and
     /// an import gives back to Load.
     /// </summary>
-    public byte[] GetRowBytes()
+    public byte[] GetRawBytes()
     {
       Array obj = (Array)(m_dp.RawValue);
       byte[] ba = new byte[m_cp_lenght];

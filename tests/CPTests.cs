@@ -148,22 +148,22 @@ namespace VelneRia.DevicePlugIn.Tests
       }
     }
 
-    // What export writes (GetRowBytes) and import gives back (Load of those bytes): the CP takes
+    // What export writes (GetRawBytes) and import gives back (Load of those bytes): the CP takes
     // the exported values again and is marked for saving.
     [Theory]
     [MemberData(nameof(WritableKindNames))]
-    public void ImportingExportedRowBytesGivesTheSameValuesToSave(string name)
+    public void ImportingExportedRawBytesGivesTheSameValuesToSave(string name)
     {
       Kind kind = Kinds[name];
       using (var net = new SampleNetwork())
       {
         CP exported = kind.Open(net);
-        byte[] row = exported.GetRowBytes();
-        Assert.Equal(exported.CPLength, row.Length);
+        byte[] raw = exported.GetRawBytes();
+        Assert.Equal(exported.CPLength, raw.Length);
 
         CP imported = kind.Open(net);
         kind.Change(imported);
-        imported.Load(row);
+        imported.Load(raw);
         Assert.True(imported.NeedToSave());
         Assert.Equal(kind.Before, kind.Read(imported));
       }

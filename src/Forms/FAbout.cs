@@ -10,8 +10,6 @@ namespace VelneRia.DevicePlugIn.Forms
     public partial class FAbout : Form
     {
 
-        public const string PLUGIN_NAME = "Omnibus VelneRia Plugin";
-
         //==============================================
         // Form constructor
         //==============================================
@@ -19,7 +17,7 @@ namespace VelneRia.DevicePlugIn.Forms
         {
             InitializeComponent();
             PluginCulture.Translate(this);
-            lName.Text = PLUGIN_NAME;
+            lName.Text = PluginObject.CAPTION;
             lVersion.Text = VersionText;
         }
 

@@ -158,9 +158,9 @@ namespace VelneRia.DevicePlugIn.Forms
         {
             // Loading is queued on the UI thread through BeginInvoke, so the constructor returns
             // and the form can appear before the LNS objects are read.
-            AsyncDelegateLoadPlugin OneArgDel = new AsyncDelegateLoadPlugin(AsyncHandlerLoadPlugin);
+            AsyncDelegateLoadPlugin loadDelegate = new AsyncDelegateLoadPlugin(AsyncHandlerLoadPlugin);
             Object[] args = new Object[] { lca_object, lca_system, lca_server };
-            this.BeginInvoke(OneArgDel, args);
+            this.BeginInvoke(loadDelegate, args);
             return;
         }
 
@@ -910,7 +910,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 // because it is a fixed translated string rather than an object name.
                 if (m_ActiveForm == m_FSysConfig) // Version: 1.3
                 {
-                    Text = "Omnibus VelneRia Plugin - " + PluginCulture.GetString("MainForm.SysConfigTitle", "Configurazioni di sistema");
+                    Text = PluginObject.CAPTION + " - " + PluginCulture.GetString("MainForm.SysConfigTitle", "Configurazioni di sistema");
                 }
                 if (m_ActiveForm != null)
                 {
@@ -1082,9 +1082,8 @@ namespace VelneRia.DevicePlugIn.Forms
                 UpdateMgmtMode(false);
                 HighlightMenuButton();
                 LcaLonMarkObjects objs = m_device.Interface.LonMarkObjects;
-                // This loop is bounded by NUM_GATE_OBJ, which equals NUM_CONVERSION_OBJ (8 each).
-                // Captions are read at position i + 11.
-                for (int i = 0; i < NUM_GATE_OBJ; i++)
+                // Conversion captions read objects at position i + 11.
+                for (int i = 0; i < NUM_CONVERSION_OBJ; i++)
                 {
                     pmConversionObj.ItemLinks[i].Caption = String.Format("{0} - {1}", i, objs[i + 11].Name);
                 }
@@ -1150,7 +1149,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 HideAllForms();
                 LoadSysConfig(null);
                 this.m_FSysConfig.Show();
-                this.Text = "Omnibus VelneRia Plugin - " + PluginCulture.GetString("MainForm.SysConfigTitle", "Configurazioni di sistema");
+                this.Text = PluginObject.CAPTION + " - " + PluginCulture.GetString("MainForm.SysConfigTitle", "Configurazioni di sistema");
                 m_ActiveForm = m_FSysConfig;
                 HighlightMenuButton();
             }
@@ -1185,7 +1184,7 @@ namespace VelneRia.DevicePlugIn.Forms
                 this.m_FNodeObj.Show();
 
                 LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Node Object");
-                this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
+                this.Text = String.Format("{0} - {1}", PluginObject.CAPTION, obj.Name);
                 m_ActiveForm = m_FNodeObj;
                 HighlightMenuButton();
             }
@@ -1218,7 +1217,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
                 m_FDigitalInput.Show();
                 LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", id));
-                this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
+                this.Text = String.Format("{0} - {1}", PluginObject.CAPTION, obj.Name);
                 m_ActiveForm = m_FDigitalInput;
                 HighlightMenuButton();
             }
@@ -1251,7 +1250,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
                 m_FRelay.Show();
                 LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Relay");
-                this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
+                this.Text = String.Format("{0} - {1}", PluginObject.CAPTION, obj.Name);
                 m_ActiveForm = m_FRelay;
                 HighlightMenuButton();
             }
@@ -1284,7 +1283,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
                 m_FGate.Show();
                 LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("Gate[{0}]", id));
-                this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
+                this.Text = String.Format("{0} - {1}", PluginObject.CAPTION, obj.Name);
                 m_ActiveForm = m_FGate;
                 HighlightMenuButton();
             }
@@ -1317,7 +1316,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
                 m_FConversion.Show();
                 LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("Conversion[{0}]", id));
-                this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
+                this.Text = String.Format("{0} - {1}", PluginObject.CAPTION, obj.Name);
                 m_ActiveForm = m_FConversion;
                 HighlightMenuButton();
             }
@@ -1350,7 +1349,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
                 m_FReader.Show();
                 LcaLonMarkObject obj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Reader");
-                this.Text = String.Format("{0} - {1}", "Omnibus VelneRia Plugin", obj.Name);
+                this.Text = String.Format("{0} - {1}", PluginObject.CAPTION, obj.Name);
                 m_ActiveForm = m_FReader;
                 HighlightMenuButton();
             }
@@ -1421,7 +1420,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
                     foreach (object cp in cpList)
                     {
-                        data = ((CP)cp).GetRowBytes();
+                        data = ((CP)cp).GetRawBytes();
                         fs.Write(data, 0, data.Length);
 
                         progress = ++num_obj * 100 / cpList.Count;
