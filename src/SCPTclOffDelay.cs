@@ -10,7 +10,7 @@ namespace VelneRia.DevicePlugIn
     // --------------- constructor --------------
     public SCPTclOffDelay(LcaSystem system, LcaLonMarkObject obj, bool load)
     {
-      // Type 151, 2 bytes.
+      // Standard type 151, 2 bytes.
       InitializeCP(system, obj, load, 151, 2);
     }
   }

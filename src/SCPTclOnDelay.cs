@@ -10,7 +10,7 @@ namespace VelneRia.DevicePlugIn
     // --------------- constructor --------------
     public SCPTclOnDelay(LcaSystem system, LcaLonMarkObject obj, bool load)
     {
-      // Type 150, 2 bytes.
+      // Standard type 150, 2 bytes.
       InitializeCP(system, obj, load, 150, 2);
     }
   }

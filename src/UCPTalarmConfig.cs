@@ -23,8 +23,8 @@ namespace VelneRia.DevicePlugIn
 
     public UCPTalarmConfig(LcaSystem system, LcaLonMarkObject obj, bool load)
     {
-      // Passes 4 and 54; 54 matches the 24 bytes of alarm and pre-alarm fields plus the 30
-      // reserved bytes that Load and Save touch.
+      // User type 4, 54 bytes: 24 bytes of alarm and pre-alarm fields, then the 30 reserved
+      // bytes that Load and Save touch.
       InitializeCP(system, obj, load, 4, 54);
     }
 

@@ -17,7 +17,7 @@ namespace VelneRia.DevicePlugIn
     public UCPTbadgeFormat(LcaSystem system, LcaLonMarkObject obj,
                      int index, bool load)
     {
-      // The value of index is passed on to InitializeCP together with 9 and 31.
+      // User type 9, 31 bytes of UTF-8 text; index picks the first or the second badge format.
       InitializeCP(system, obj, load, 9, 
                       31, index);
     }

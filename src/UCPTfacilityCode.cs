@@ -17,8 +17,8 @@ namespace VelneRia.DevicePlugIn
     public UCPTfacilityCode(LcaSystem system, LcaLonMarkObject obj,
                       int index, bool load)
     {
-      // Same layout as the badge format block: 31 bytes of UTF-8 text, with 10 passed on as the
-      // second value.
+      // User type 10, the same layout as the badge format block: 31 bytes of UTF-8 text; index
+      // picks one of the three facility codes.
       InitializeCP(system, obj, load, 10, 
                   31, index);
     }

@@ -29,8 +29,8 @@ namespace VelneRia.DevicePlugIn
 
     public UCPTreaderConfig(LcaSystem system, LcaLonMarkObject obj, bool load)
     {
-      // Passes 7 and 50; 50 matches the 27 bytes of fields and addresses plus the 23 reserved
-      // bytes at offsets 27 to 49.
+      // User type 7, 50 bytes: 27 bytes of fields and addresses, then the 23 reserved bytes at
+      // offsets 27 to 49.
       InitializeCP(system, obj, load, 7, 50);
     }
 

@@ -15,8 +15,7 @@ namespace VelneRia.DevicePlugIn
 
     public UCPTswitch2AL(LcaSystem system, LcaLonMarkObject obj, bool load)
     {
-      // Same three-byte layout as the IdM switch block, but 6 is passed on to InitializeCP instead
-      // of 5.
+      // User type 6, 3 bytes: the same layout as the IdM switch block (user type 5).
       InitializeCP(system, obj, load, 6, 3);
     }
 

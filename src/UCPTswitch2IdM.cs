@@ -14,7 +14,7 @@ namespace VelneRia.DevicePlugIn
 
     public UCPTswitch2IdM(LcaSystem system, LcaLonMarkObject obj, bool load)
     {
-      // Passes 5 and 3; the block holds exactly the three switch bytes, in order On, Off, Nul.
+      // User type 5, 3 bytes: the three switch bytes, in order On, Off, Nul.
       InitializeCP(system, obj, load, 5, 3);
     }
 
