@@ -3,11 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-
-
-
-
-
 namespace VelneRia.DevicePlugIn.Forms
 {
 	/// <summary>
@@ -15,11 +10,6 @@ namespace VelneRia.DevicePlugIn.Forms
 	/// </summary>
 	public class FReader : FTemplate
 	{
-
-
-
-
-
 
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.LabelControl lReaderType;
@@ -101,9 +91,6 @@ namespace VelneRia.DevicePlugIn.Forms
 		private DevExpress.XtraEditors.SpinEdit seAperioAddrInt_1;
 		private DevExpress.XtraEditors.LabelControl lAperioAddrInt;
 
-
-
-
 		public FReader(MainForm mf)
 		{
 			//
@@ -116,8 +103,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			Translate();
 		}
-
-
 
 		public override void InitControls()
 		{
@@ -134,7 +119,6 @@ namespace VelneRia.DevicePlugIn.Forms
 			seMaxSendTCard1.Value = m_Parent.cpCardData1MaxSendT.Value;
 			seMaxSendTCard2.Value = m_Parent.cpCardData2MaxSendT.Value;
 
-
 			Utility.InitComboBoxFunction(m_Parent.cpReaderConfig.MarktraceReader_1.Model, ref cbMarktraceModel_1);
 			seMarktraceAntNr1.Value = m_Parent.cpReaderConfig.MarktraceReader_1.AntNr;
 			seMarktraceNumRead1.Value = m_Parent.cpReaderConfig.MarktraceReader_1.NumRead;
@@ -149,7 +133,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			Utility.InitComboBoxFunction(m_Parent.cpReaderConfig.MarktraceFilterMode, ref cbMarktraceFilter);
 			seMarktraceFilterDuration.Value = m_Parent.cpReaderConfig.MarktraceFilterDuration;
-
 
 			Utility.InitComboBoxFunction(m_Parent.cpReaderConfig.AperioDataFormat, ref cbAperioFormat);
 		
@@ -173,25 +156,16 @@ namespace VelneRia.DevicePlugIn.Forms
 			seAperioAddrExt_8.Value = m_Parent.cpReaderConfig.GetAperioAddr(14);
 			seAperioAddrInt_8.Value = m_Parent.cpReaderConfig.GetAperioAddr(15);
 
-			
-
 			// From here on every edit is written straight into m_Parent's configuration.
 			m_Init = false;
 		}
 
-		
 		/// <summary>
 		/// Handles the reader-type and heartbeat controls. It stores their values and shows only
 		/// the tab page for the selected reader family.
 		/// </summary>
 		private void General_EditValueChanged(object sender, System.EventArgs e)
 		{
-
-
-
-
-
-
 
 			if (!m_Init)
 			{
@@ -201,7 +175,6 @@ namespace VelneRia.DevicePlugIn.Forms
 				m_Parent.cpCardData2MaxSendT.Value = seMaxSendTCard2.Value;
 
 			}
-
 
 			// The visibility refresh runs even during initialisation, so the tabs match the stored
 			// reader type as soon as the page loads. Any reader type other than the two handled
@@ -220,13 +193,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			}
 		
-		
-
-
-
-
 		}
-
 
 		/// <summary>
 		/// Writes back all Marktrace fields at once on any change, then updates which controls are
@@ -242,7 +209,6 @@ namespace VelneRia.DevicePlugIn.Forms
 				// configuration unchanged.
 				UCPTreaderConfig.MarktraceReader mtr;
 
-
 				mtr = m_Parent.cpReaderConfig.MarktraceReader_1;
 				mtr.Model = Utility.GetComboBoxFunction(cbMarktraceModel_1);
 				// Antenna numbers are capped at 4 and read counts at 15 by the editors, so the
@@ -251,13 +217,11 @@ namespace VelneRia.DevicePlugIn.Forms
 				mtr.NumRead = (byte)seMarktraceNumRead1.Value;
 				m_Parent.cpReaderConfig.MarktraceReader_1 = mtr;
 
-				
 				mtr = m_Parent.cpReaderConfig.MarktraceReader_2;
 				mtr.Model = Utility.GetComboBoxFunction(cbMarktraceModel_2);
 				mtr.AntNr = (byte)seMarktraceAntNr2.Value;
 				mtr.NumRead = (byte)seMarktraceNumRead2.Value;
 				m_Parent.cpReaderConfig.MarktraceReader_2 = mtr;
-
 
 				m_Parent.cpReaderConfig.MarktraceDataType = Utility.GetComboBox(cbMarktraceDataType);
 				m_Parent.cpReaderConfig.MarktraceDataStart = (byte)seMarktraceDataStart.Value;
@@ -268,8 +232,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			}
 
-
-
 			// The last list entry means "no reader". Its antenna and read-count fields are greyed
 			// out and its wiring notes hidden. This relies on that entry staying last in the list.
 			if (cbMarktraceModel_1.SelectedIndex == cbMarktraceModel_1.Properties.Items.Count-1)
@@ -279,7 +241,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
 				lReader1Desc1.Visible = false;
 				lReader1Desc2.Visible = false;
-
 
 			}
 			else
@@ -294,7 +255,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			}
 
-			
 			if (cbMarktraceModel_2.SelectedIndex == cbMarktraceModel_2.Properties.Items.Count -1)
 			{
 				seMarktraceAntNr2.Enabled = false;
@@ -302,7 +262,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
 				lReader2Desc1.Visible = false;
 				lReader2Desc2.Visible = false;
-
 
 			}
 			else
@@ -315,19 +274,13 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			}
 
-
-
 			// The last filter entry means "no filter", so there is no duration to set.
 			if (cbMarktraceFilter.SelectedIndex == cbMarktraceFilter.Properties.Items.Count-1)
 				seMarktraceFilterDuration.Enabled = false;
 			else
 				seMarktraceFilterDuration.Enabled = true;
 
-
-
 		}
-
-
 
 		/// <summary>
 		/// Fills in start position and length for the selected data type: 4 and 4 for the first
@@ -336,7 +289,6 @@ namespace VelneRia.DevicePlugIn.Forms
 		/// </summary>
 		private void btnDefaultData_Click(object sender, System.EventArgs e)
 		{
-
 
 			if (cbMarktraceDataType.SelectedIndex == 0)
 			{
@@ -350,12 +302,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			}
 	
-
-
 		}
-
-
-
 
 		/// <summary>
 		/// Stores the Aperio data format and all sixteen lock addresses. Per the on-screen note, an
@@ -364,13 +311,8 @@ namespace VelneRia.DevicePlugIn.Forms
 		private void Aperio_EditValueChanged(object sender, System.EventArgs e)
 		{
 
-
-
-
 			if (!m_Init)
 			{
-
-
 
 				m_Parent.cpReaderConfig.AperioDataFormat = Utility.GetComboBoxFunction(cbAperioFormat);
 				// Same interleaving as InitControls: even slot is external, odd slot internal. The
@@ -394,21 +336,7 @@ namespace VelneRia.DevicePlugIn.Forms
 
 			}
 
-
-
-
-
-
-
-
-
-
-
-
-
 		}
-
-
 
 		/// <summary>
 		/// Clean up any resources being used.
@@ -424,9 +352,6 @@ namespace VelneRia.DevicePlugIn.Forms
 			}
 			base.Dispose( disposing );
 		}
-
-
-
 
 		#region Windows Form Designer generated code
 		/// <summary>
@@ -2106,11 +2031,6 @@ namespace VelneRia.DevicePlugIn.Forms
 
 		}
 		#endregion
-
-
-
-
-
 
     }
 }
