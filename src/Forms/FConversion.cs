@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-using System.Drawing;
 
 namespace VelneRia.DevicePlugIn.Forms
 {
@@ -421,9 +418,9 @@ namespace VelneRia.DevicePlugIn.Forms
             Utility.InitComboBoxFunction(m_Parent.cpSwitch2IdM[m_id].SwitchOn, ref cbSwitch2IdM_On);
             Utility.InitComboBoxFunction(m_Parent.cpSwitch2IdM[m_id].SwitchNul, ref cbSwitch2IdM_Nul);
 
-            seSwitch2AL_Off.Value = (decimal)m_Parent.cpSwitch2AL[m_id].SwitchOff;
-            seSwitch2AL_On.Value  = (decimal)m_Parent.cpSwitch2AL[m_id].SwitchOn;
-            seSwitch2AL_Nul.Value = (decimal)m_Parent.cpSwitch2AL[m_id].SwitchNul;
+            seSwitch2AL_Off.Value = m_Parent.cpSwitch2AL[m_id].SwitchOff;
+            seSwitch2AL_On.Value  = m_Parent.cpSwitch2AL[m_id].SwitchOn;
+            seSwitch2AL_Nul.Value = m_Parent.cpSwitch2AL[m_id].SwitchNul;
             m_Init = false;
 
         }

@@ -1,6 +1,3 @@
-using System.Drawing;
-using System.ComponentModel;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 namespace VelneRia.DevicePlugIn.Forms
